@@ -1,0 +1,59 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Documents;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml.Navigation;
+using Microsoft.UI.Xaml.Shapes;
+
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+    internal class _Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC22
+    {
+        /// <summary>
+        /// Creates the VisualTree.
+        /// </summary>
+        /// <returns>A UIElement for the root of the VisualTree.</returns>
+        public UIElement Build(object __ResourceOwner_445)
+        {
+            NameScope __nameScope = new NameScope();
+
+            UIElement build_element = new Polyline()
+            {
+                IsParsing = true,
+                Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,
+                Points = (global::Microsoft.UI.Xaml.Media.PointCollection)"0,0, 0,15",
+            }.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(__Polyline_10_c =>
+            {
+                __Polyline_10_c.SetBinding(Polyline.StrokeProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)("Interior") });
+                __Polyline_10_c.CreationComplete();
+            }
+            );
+            DependencyObject __rootInstance = build_element;
+
+            if(__rootInstance != null)
+            {
+                if (NameScope.GetNameScope(__rootInstance) == null)
+                {
+                    NameScope.SetNameScope(__rootInstance, __nameScope);
+                    __nameScope.Owner = __rootInstance;
+                }
+
+                global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootInstance, this);
+            }
+
+
+            return build_element;
+        }
+        public _Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC22()
+        {
+        }
+    }
+}

@@ -1,0 +1,229 @@
+using System;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using Microsoft.UI.Xaml.Navigation;
+
+
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
+	{
+		private sealed partial class bz
+		{
+			internal void avp()
+			{
+				c349.Name = "OnView";
+				c349.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
+				{
+					Children =
+					{
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0.3,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arp ?? (avo.arp = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arq ?? (avo.arq = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 3,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arr ?? (avo.arr = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.ars ?? (avo.ars = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0.3,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.art ?? (avo.art = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 3,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.aru ?? (avo.aru = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0,
+									
+								},
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(60000000 / 10),
+									Value = 1,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arv ?? (avo.arv = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumbHand1");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0,
+									
+								},
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(60000000 / 10),
+									Value = 1,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arw ?? (avo.arw = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumbHand2");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0,
+									
+								},
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(60000000 / 10),
+									Value = 1,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arx ?? (avo.arx = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumbHand1");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
+						})),
+						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
+						{
+							KeyFrames =
+							{
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(0),
+									Value = 0,
+									
+								},
+								new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
+								{
+									KeyTime = global::System.TimeSpan.FromTicks(60000000 / 10),
+									Value = 1,
+									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
+								}
+							}
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.ary ?? (avo.ary = animation =>
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumbHand2");
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
+						}))
+					}
+				};
+			}
+		}
+	}
+}

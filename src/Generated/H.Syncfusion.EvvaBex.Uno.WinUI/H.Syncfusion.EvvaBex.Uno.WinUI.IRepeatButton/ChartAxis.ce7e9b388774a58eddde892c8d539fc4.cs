@@ -1,0 +1,216 @@
+using System;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media.Animation;
+
+
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
+	{
+		private sealed partial class bw
+		{
+			internal void ati(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c315)
+			{
+				nameScope.RegisterName("HorizontalSmallIncrease", c315);
+				arj.HorizontalSmallIncrease = c315;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c315, 6);
+				c315.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="ScrollButtonVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+				c315.CreationComplete();
+			}
+
+			internal void atj(global::Microsoft.UI.Xaml.Controls.Grid c316)
+			{
+				nameScope.RegisterName("HorizontalRoot", c316);
+				arj.HorizontalRoot = c316;
+				c316.CreationComplete();
+			}
+
+			internal void atk(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c325)
+			{
+				nameScope.RegisterName("VerticalSmallDecrease", c325);
+				arj.VerticalSmallDecrease = c325;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c325, 6);
+				c325.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="ScrollButtonVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+				c325.CreationComplete();
+			}
+
+			internal void atl(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c326)
+			{
+				nameScope.RegisterName("VerticalLargeDecrease", c326);
+				arj.VerticalLargeDecrease = c326;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c326, 5);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c326, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				arj._component_5 = c326;
+				c326.CreationComplete();
+			}
+
+			internal void atm(global::Microsoft.UI.Xaml.Controls.ContentControl c328)
+			{
+				nameScope.RegisterName("VerticalNearHandContent", c328);
+				arj.VerticalNearHandContent = c328;
+				c328.CreationComplete();
+			}
+
+			internal void atn(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c331)
+			{
+				nameScope.RegisterName("VerticalThumbHand1", c331);
+				arj.VerticalThumbHand1 = c331;
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c331, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalNearThumbTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				arj._component_6 = c331;
+				c331.CreationComplete();
+			}
+
+			internal void ato(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c333)
+			{
+				nameScope.RegisterName("VerticalThumb", c333);
+				arj.VerticalThumb = c333;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c333, 3);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c333, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalThumbTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				arj._component_7 = c333;
+				c333.CreationComplete();
+			}
+
+			internal void atp(global::Microsoft.UI.Xaml.Controls.ContentControl c335)
+			{
+				nameScope.RegisterName("VerticalFarHandContent", c335);
+				arj.VerticalFarHandContent = c335;
+				c335.CreationComplete();
+			}
+
+			internal void atq(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c338)
+			{
+				nameScope.RegisterName("VerticalThumbHand2", c338);
+				arj.VerticalThumbHand2 = c338;
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c338, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalFarThumbTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				arj._component_8 = c338;
+				c338.CreationComplete();
+			}
+
+			internal void atr(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c340)
+			{
+				nameScope.RegisterName("VerticalLargeIncrease", c340);
+				arj.VerticalLargeIncrease = c340;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c340, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c340, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				arj._component_9 = c340;
+				c340.CreationComplete();
+			}
+
+			internal void ats(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c341)
+			{
+				nameScope.RegisterName("VerticalSmallIncrease", c341);
+				arj.VerticalSmallIncrease = c341;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c341, 0);
+				c341.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="ScrollButtonVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+				c341.CreationComplete();
+			}
+
+			internal void att(global::Microsoft.UI.Xaml.Controls.Grid c342)
+			{
+				nameScope.RegisterName("VerticalRoot", c342);
+				arj.VerticalRoot = c342;
+				c342.CreationComplete();
+			}
+
+			internal void atu(global::Microsoft.UI.Xaml.Controls.Grid c343)
+			{
+				nameScope.RegisterName("Root", c343);
+				arj.Root = c343;
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(c343, new global::Microsoft.UI.Xaml.VisualStateGroup[]{
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualStateGroup
+					{
+						Name = "CommonStates", 
+						States = {
+							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
+							{
+								Name = "Normal"
+							}, atv), 
+							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
+							{
+								Name = "MouseOver"
+							}, atw), 
+							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
+							{
+								Name = "Disabled"
+							}, atx), 
+						}
+					}, atz), 
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualStateGroup
+					{
+						Name = "TouchMode", 
+						States = {
+							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
+							{
+								Name = "OnView"
+							}, aua), 
+							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
+							{
+								Name = "OnFocus"
+							}, aul), 
+							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
+							{
+								Name = "OnLostFocus"
+							}, aus), 
+							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
+							{
+								Name = "OnExit"
+							}, avd), 
+						}
+					}, avk), 
+				});
+				c343.CreationComplete();
+			}
+
+			internal void atv(Microsoft.UI.Xaml.VisualState c344)
+			{
+				nameScope.RegisterName("Normal", c344);
+				arj.Normal = c344;
+			}
+
+			internal void atw(Microsoft.UI.Xaml.VisualState c345)
+			{
+				nameScope.RegisterName("MouseOver", c345);
+				arj.MouseOver = c345;
+			}
+
+			internal void atx(Microsoft.UI.Xaml.VisualState c346)
+			{
+				nameScope.RegisterName("Disabled", c346);
+				arj.Disabled = c346;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c346, () =>
+					{
+						c346.Name = "Disabled";
+						global::Microsoft.UI.Xaml.VisualState c = c346;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard d = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation f = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To=(Double?)0.5};
+						f.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15 g = this.arm;
+						if (g == null)
+						{
+							g = this.arm = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation dn1) =>
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(dn1, "Root");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(dn1, this.arj._RootSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(dn1, "Opacity");
+							}
+							;
+						}
+						e.Add(ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(f, g));
+						c.Storyboard = d;
+					}
+				);
+			}
+
+			internal void atz(Microsoft.UI.Xaml.VisualStateGroup c348)
+			{
+				nameScope.RegisterName("CommonStates", c348);
+				arj.CommonStates = c348;
+			}
+		}
+	}
+}

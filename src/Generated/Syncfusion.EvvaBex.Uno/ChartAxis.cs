@@ -1,0 +1,227 @@
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
+	{
+		private sealed partial class bw
+		{
+			internal void aul(global::Microsoft.UI.Xaml.VisualState c374)
+			{
+				nameScope.RegisterName(@"OnFocus", c374);
+				arj.OnFocus = c374;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c374, () =>
+				{
+					c374.Name = @"OnFocus";
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard @Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @Storyboard_c375_Collection = @Storyboard.Children;
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames @DoubleAnimationUsingKeyFrames = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c376_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									0L
+								);
+								EasingDoubleKeyFrame.Value = 0;
+								@DoubleAnimationUsingKeyFrames_c376_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c377_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									3000000L
+								);
+								EasingDoubleKeyFrame.Value = 0.3D;
+								EasingDoubleKeyFrame.EasingFunction =
+									new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
+								@DoubleAnimationUsingKeyFrames_c377_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							@Storyboard_c375_Collection.Add(
+								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
+									@DoubleAnimationUsingKeyFrames,
+									asa ??= (@Setter) =>
+									{
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"VerticalThumb");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_VerticalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
+									}
+								)
+							);
+						}
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames @DoubleAnimationUsingKeyFrames = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c382_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									0L
+								);
+								EasingDoubleKeyFrame.Value = 0;
+								@DoubleAnimationUsingKeyFrames_c382_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c383_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									3000000L
+								);
+								EasingDoubleKeyFrame.Value = 0;
+								EasingDoubleKeyFrame.EasingFunction =
+									new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
+								@DoubleAnimationUsingKeyFrames_c383_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							@Storyboard_c375_Collection.Add(
+								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
+									@DoubleAnimationUsingKeyFrames,
+									asb ??= (@Setter) =>
+									{
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"VerticalThumb");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_VerticalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
+									}
+								)
+							);
+						}
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames @DoubleAnimationUsingKeyFrames = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c387_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									0L
+								);
+								EasingDoubleKeyFrame.Value = 0.5D;
+								@DoubleAnimationUsingKeyFrames_c387_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c388_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									3000000L
+								);
+								EasingDoubleKeyFrame.Value = 3D;
+								EasingDoubleKeyFrame.EasingFunction =
+									new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
+								@DoubleAnimationUsingKeyFrames_c388_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							@Storyboard_c375_Collection.Add(
+								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
+									@DoubleAnimationUsingKeyFrames,
+									asc ??= (@Setter) =>
+									{
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"VerticalThumb");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_VerticalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
+									}
+								)
+							);
+						}
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames @DoubleAnimationUsingKeyFrames = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c392_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									0L
+								);
+								EasingDoubleKeyFrame.Value = 0;
+								@DoubleAnimationUsingKeyFrames_c392_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c393_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									3000000L
+								);
+								EasingDoubleKeyFrame.Value = 0;
+								EasingDoubleKeyFrame.EasingFunction =
+									new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
+								@DoubleAnimationUsingKeyFrames_c393_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							@Storyboard_c375_Collection.Add(
+								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
+									@DoubleAnimationUsingKeyFrames,
+									asd ??= (@Setter) =>
+									{
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"HorizontalThumb");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_HorizontalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
+									}
+								)
+							);
+						}
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames @DoubleAnimationUsingKeyFrames = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c397_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									0L
+								);
+								EasingDoubleKeyFrame.Value = 0;
+								@DoubleAnimationUsingKeyFrames_c397_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c398_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									3000000L
+								);
+								EasingDoubleKeyFrame.Value = 0.3D;
+								EasingDoubleKeyFrame.EasingFunction =
+									new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
+								@DoubleAnimationUsingKeyFrames_c398_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							@Storyboard_c375_Collection.Add(
+								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
+									@DoubleAnimationUsingKeyFrames,
+									ase ??= (@Setter) =>
+									{
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"HorizontalThumb");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_HorizontalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
+									}
+								)
+							);
+						}
+						{
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames @DoubleAnimationUsingKeyFrames = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c402_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									0L
+								);
+								EasingDoubleKeyFrame.Value = 0.5D;
+								@DoubleAnimationUsingKeyFrames_c402_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection @DoubleAnimationUsingKeyFrames_c403_Collection = @DoubleAnimationUsingKeyFrames.KeyFrames;
+							{
+								global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame @EasingDoubleKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
+								EasingDoubleKeyFrame.KeyTime = global::System.TimeSpan.FromTicks(
+									3000000L
+								);
+								EasingDoubleKeyFrame.Value = 3D;
+								EasingDoubleKeyFrame.EasingFunction =
+									new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
+								@DoubleAnimationUsingKeyFrames_c403_Collection.Add(@EasingDoubleKeyFrame);
+							}
+							@Storyboard_c375_Collection.Add(
+								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
+									@DoubleAnimationUsingKeyFrames,
+									asf ??= (@Setter) =>
+									{
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"HorizontalThumb");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_HorizontalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
+									}
+								)
+							);
+						}
+						c374.Storyboard = @Storyboard;
+					}
+				});
+			}
+		}
+	}
+}

@@ -1,0 +1,115 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Documents;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using System;
+using Windows.UI;
+
+#pragma warning disable CS0618 // Type or member is obsolete
+#pragma warning disable CS0067 // The event is never used
+
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+	internal class _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC39
+	{
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_229)
+		{
+			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			global::Microsoft.UI.Xaml.Controls.Grid _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC39Result;
+			var __rootInstance = _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC39Result = ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
+			{
+				IsParsing = true,
+				Children =
+				{
+					(global::Microsoft.UI.Xaml.UIElement)ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
+					{
+						IsParsing = true,
+						Name = "PART_SeriesRootPanel",
+						Children =
+						{
+							(global::Microsoft.UI.Xaml.UIElement)ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+							{
+								IsParsing = true,
+								Name = "seriesPanel",
+							}, delegate(global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel c153)
+							{
+								nameScope.RegisterName("seriesPanel", c153);
+								this.seriesPanel = c153;
+								((global::Microsoft.UI.Xaml.FrameworkElement)c153).CreationComplete();
+
+
+							}),
+							(global::Microsoft.UI.Xaml.UIElement)ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							{
+								IsParsing = true,
+								Name = "adornmentPresenter",
+							}, delegate(global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter c154)
+							{
+								nameScope.RegisterName("adornmentPresenter", c154);
+								this.adornmentPresenter = c154;
+								((global::Microsoft.UI.Xaml.FrameworkElement)c154).CreationComplete();
+
+
+							}),
+						},
+
+					}, delegate(global::Microsoft.UI.Xaml.Controls.Grid c155)
+					{
+						nameScope.RegisterName("PART_SeriesRootPanel", c155);
+						this.PART_SeriesRootPanel = c155;
+						((global::Microsoft.UI.Xaml.FrameworkElement)c155).CreationComplete();
+
+
+					}),
+				},
+
+			}, delegate(global::Microsoft.UI.Xaml.Controls.Grid c156)
+			{
+				((global::Microsoft.UI.Xaml.FrameworkElement)c156).CreationComplete();
+
+
+			});
+			if (__rootInstance is global::Microsoft.UI.Xaml.DependencyObject depObj)
+			{
+				if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(depObj) == null)
+				{
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(depObj, nameScope);
+					nameScope.Owner = depObj;
+				}
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(depObj, this);
+			}
+			return _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC39Result;
+			
+		}
+
+		#region Subject definitions
+
+		private global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel seriesPanel
+		{
+			get { return (global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel)_seriesPanelSubject.ElementInstance; }
+			set { _seriesPanelSubject.ElementInstance = value; }
+		}
+		private global::Microsoft.UI.Xaml.Data.ElementNameSubject _seriesPanelSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+
+		private global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter adornmentPresenter
+		{
+			get { return (global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter)_adornmentPresenterSubject.ElementInstance; }
+			set { _adornmentPresenterSubject.ElementInstance = value; }
+		}
+		private global::Microsoft.UI.Xaml.Data.ElementNameSubject _adornmentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+
+		private global::Microsoft.UI.Xaml.Controls.Grid PART_SeriesRootPanel
+		{
+			get { return (global::Microsoft.UI.Xaml.Controls.Grid)_PART_SeriesRootPanelSubject.ElementInstance; }
+			set { _PART_SeriesRootPanelSubject.ElementInstance = value; }
+		}
+		private global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_SeriesRootPanelSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
+
+
+		#endregion
+	}
+}

@@ -1,0 +1,96 @@
+using Uno.UI.Xaml;
+using Uno.UI;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Animation;
+using Windows.UI;
+using Windows.UI.Text;
+using Microsoft.UI.Text;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Uno;
+using Windows.Foundation;
+using Uno.Extensions;
+using Uno.Foundation.Extensibility;
+using Uno.Foundation.Logging;
+using Uno.Diagnostics.Eventing;
+using Uno.Helpers.Theming;
+using Uno.UI.Xaml.Controls;
+using Uno.UI.Xaml.Core;
+using Uno.UI.Xaml.Input;
+using Uno.UI.Xaml.Media;
+using Uno.UI.Xaml.Controls.Extensions;
+using Uno.Collections;
+
+
+#pragma warning disable 1591
+
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+	internal class _Generic_Common_10a88551bb34a751a977563e52c58005_Generic_CommonRDSC31
+	{
+		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_348)
+		{
+				var nameScope = new Microsoft.UI.Xaml.NameScope();
+				global::Microsoft.UI.Xaml.Controls.Border __rootInstance = default(global::Microsoft.UI.Xaml.Controls.Border);
+				global::Microsoft.UI.Xaml.DependencyObject rootInstance = default(global::Microsoft.UI.Xaml.DependencyObject);
+				__rootInstance = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+					new global::Microsoft.UI.Xaml.Controls.Border()
+					{
+						IsParsing = true,
+						CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(2),
+						Child = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+							new global::Microsoft.UI.Xaml.Controls.Grid()
+							{
+								IsParsing = true,
+								Background = global::Microsoft.UI.Xaml.SolidColorBrushHelper.FromARGB(255,30,144,255),
+								MinWidth = 28,
+								MinHeight = 20,
+								Children =
+								{
+									global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+										new global::Microsoft.UI.Xaml.Controls.TextBlock()
+										{
+											IsParsing = true,
+											Padding = new global::Microsoft.UI.Xaml.Thickness(2),
+											HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
+											VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
+											Foreground = global::Microsoft.UI.Xaml.SolidColorBrushHelper.White
+										}
+									, (c485) =>
+									{
+										((global::Microsoft.UI.Xaml.FrameworkElement)c485).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding());
+										c485.CreationComplete();
+									}
+									)
+								}
+							}
+						, (c486) =>
+						{
+							c486.CreationComplete();
+						}
+						)
+					}
+				, (c487) =>
+				{
+					c487.CreationComplete();
+				}
+				);
+				rootInstance = __rootInstance;
+				if (rootInstance != null)
+				{
+					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(rootInstance) == null)
+					{
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(rootInstance, nameScope);
+						nameScope.Owner = rootInstance;
+					}
+					global::Uno.UI.FrameworkElementHelper.AddObjectReference(rootInstance, this);
+				}
+			return __rootInstance;
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,39 @@
+#pragma warning disable 169
+#pragma warning disable 414
+#pragma warning disable 649
+#pragma warning disable 1998
+
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+	internal class _Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC5
+	{
+	public global::Microsoft.UI.Xaml.UIElement Build(
+			object __ResourceOwner_428
+		)
+		{
+
+            var nameScope = new global::Microsoft.UI.Xaml.NameScope();
+        var __rootInstance = global::Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
+				new global::Microsoft.UI.Xaml.Shapes.Path() {IsParsing = true, Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill, Data = new global::Microsoft.UI.Xaml.Media.PathGeometry() {Figures = new global::Microsoft.UI.Xaml.Media.PathFigureCollection() {new global::Microsoft.UI.Xaml.Media.PathFigure() {StartPoint = new global::Windows.Foundation.Point(0f, 0f), IsClosed = true, Segments = new global::Microsoft.UI.Xaml.Media.PathSegmentCollection() {new global::Microsoft.UI.Xaml.Media.LineSegment() {Point = new global::Windows.Foundation.Point(15f, 0f)}, new global::Microsoft.UI.Xaml.Media.LineSegment() {Point = new global::Windows.Foundation.Point(7.5f, 15f)}, new global::Microsoft.UI.Xaml.Media.LineSegment() {Point = new global::Windows.Foundation.Point(0f, 0f)}}}}}} , (c13) =>
+				{
+				c13.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = $"Stroke"}) ;
+                c13.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = $"Interior"}) ;
+                c13.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.StrokeThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = $"StrokeThickness"}) ;
+                c13.CreationComplete();
+				}
+			);
+            var ___rootElement = __rootInstance as global::Microsoft.UI.Xaml.DependencyObject;
+        if(___rootElement != null)
+        {
+            if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(___rootElement) == null)
+            {
+                global::Microsoft.UI.Xaml.NameScope.SetNameScope(___rootElement, nameScope);
+                nameScope.Owner = ___rootElement;
+            }
+            global::Uno.UI.FrameworkElementHelper.AddObjectReference(___rootElement, this);
+        }
+
+		return __rootInstance;
+		}
+	}
+}

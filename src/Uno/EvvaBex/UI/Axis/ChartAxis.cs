@@ -1,0 +1,157 @@
+#pragma warning disable 108 // new keyword hiding
+#pragma warning disable 114 // new keyword hiding
+namespace Syncfusion.EvvaBex.Uno.__Resources {
+
+	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8
+	{
+		private sealed partial class al
+		{
+			internal void aim(global::Microsoft.UI.Xaml.VisualState visualState)
+			{
+				nameScope.RegisterName((@"OnExit"), visualState);
+				aes.OnExit = visualState;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
+				{
+					visualState.@Name = (@"OnExit");
+					var @that = visualState;
+					var st0 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard(){};
+					var @__that = st0;
+					var tc1 = @__that.Children;
+					var da2 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf8 = da2.KeyFrames;
+					var ed9 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed9.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed9.@Value = 0;
+					ed9.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf8.Add(ed9);
+					var c151 = this.agb ?? (this.agb = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da2, c151)); ;
+					var da3 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf10 = da3.KeyFrames;
+					var ed11 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed11.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed11.@Value = 0;
+					ed11.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf10.Add(ed11);
+					var c153 = this.agc ?? (this.agc = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da3, c153)); ;
+					var da4 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf12 = da4.KeyFrames;
+					var ed13 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed13.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed13.@Value = 1;
+					ed13.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf12.Add(ed13);
+					var c155 = this.agd ?? (this.agd = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da4, c155)); ;
+					var da5 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf14 = da5.KeyFrames;
+					var ed15 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed15.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed15.@Value = 0;
+					ed15.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf14.Add(ed15);
+					var c157 = this.age ?? (this.age = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da5, c157)); ;
+					var da6 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf16 = da6.KeyFrames;
+					var ed17 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed17.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed17.@Value = 0;
+					ed17.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf16.Add(ed17);
+					var c159 = this.agf ?? (this.agf = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da6, c159)); ;
+					var da7 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf18 = da7.KeyFrames;
+					var ed19 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed19.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed19.@Value = 1;
+					ed19.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf18.Add(ed19);
+					var c161 = this.agg ?? (this.agg = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da7, c161)); ;
+					@that.@Storyboard = @__that;
+				});
+			}
+			internal void ait(global::Microsoft.UI.Xaml.VisualStateGroup visualStateGroup)
+			{
+				nameScope.RegisterName((@"TouchMode"), visualStateGroup);
+				aes.TouchMode = visualStateGroup;
+			}
+			internal void aiu(global::Microsoft.UI.Xaml.FrameworkElement sender, object args)
+			{
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_0);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_1);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_2);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_3);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_5);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_6);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_7);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_8);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_9);
+			}
+		}
+
+		private sealed class am
+		{
+			public global::Microsoft.UI.Xaml.VisualState c81;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al aiv;
+			internal void aiw()
+			{
+				c81.@Name = (@"Disabled");
+				var @that = c81;
+				var st19 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard(){};
+				var @__that = st19;
+				var tc20 = @__that.Children;
+				var da21 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation(){To = (double?)(0.5)};
+				da21.@Duration = new global::Microsoft.UI.Xaml.Duration(System.TimeSpan.FromTicks(0));
+				var c82 = this.aiv.aev ?? (this.aiv.aev = self =>
+				{
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"Root"));
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aiv.aes.@_RootSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"Opacity"));
+				});
+				tc20.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da21, c82)); ;
+				@that.@Storyboard = @__that;
+			}
+		}
+
+		private sealed partial class an
+		{
+			public global::Microsoft.UI.Xaml.VisualState c84;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al aix;
+		}
+	}
+}
