@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -10,8 +9,6 @@ using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
-using Microsoft.UI.Xaml.Navigation;
-using Uno.Disposables;
 using Uno.UI;
 using Uno.UI.Xaml;
 using Syncfusion.EvvaBex.Uno;

@@ -1,4 +1,3 @@
-using Windows.Storage;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
@@ -8,7 +7,6 @@ using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
-using Microsoft.UI.Xaml.Navigation;
 namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal class _Generic_Common_10a88551bb34a751a977563e52c58005_Generic_CommonRDSC39

@@ -5,8 +5,6 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
-using Microsoft.UI.Xaml.Navigation;
-using Uno.Extensions;
 using Uno.UI;
 using Uno.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;

@@ -1,30 +1,19 @@
 using System;
 using System.Runtime.CompilerServices;
-using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
-using Microsoft.UI.Xaml.Interop;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Media.Imaging;
-using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
 using Windows.Foundation;
-using Windows.Storage;
-using Windows.Storage.Streams;
 using Windows.UI;
-using Windows.UI.Core;
-using Uno.Extensions;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.Xaml.Controls;
-using Uno.UI.Xaml.Input;
-using Uno.Diagnostics.Eventing;
-using Uno.Disposables;
 
 namespace Syncfusion.EvvaBex.Uno.__Resources {
 	/// <summary>

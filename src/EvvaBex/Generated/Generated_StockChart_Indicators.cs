@@ -3,19 +3,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 	using Microsoft.UI.Xaml;
 	using System;
 	using Uno;
-	using Uno.Extensions;
-	using Uno.Foundation.Logging;
-	using Uno.Disposables;
-	using Uno.Logging;
 	using Microsoft.UI.Xaml.Controls;
 	using Microsoft.UI.Xaml.Data;
 	using Microsoft.UI.Xaml.Documents;
 	using Microsoft.UI.Xaml.Input;
-	using Microsoft.UI.Xaml.Interop;
 	using Microsoft.UI.Xaml.Media;
-	using Microsoft.UI.Xaml.Resources;
 	using Microsoft.UI.Xaml.Media.Animation;
-	using Microsoft.UI.Xaml.Navigation;
 	using Microsoft.UI.Xaml.Shapes;
 	
 	internal class _Generic_Common_10a88551bb34a751a977563e52c58005_Generic_CommonRDSC21

@@ -1,17 +1,9 @@
-using Windows.UI.Core;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
-using Windows.ApplicationModel.DataTransfer;
-using Windows.Devices;
-using Windows.Devices.Input;
-using Windows.Devices.Sensors;
-using Windows.System;
-using Windows.System.Threading;
 using Microsoft.UI.Xaml.Data;
-using Uno.Media;
 using Syncfusion.UI.Xaml.Charts;
 namespace Syncfusion.EvvaBex.Uno.__Resources
 {

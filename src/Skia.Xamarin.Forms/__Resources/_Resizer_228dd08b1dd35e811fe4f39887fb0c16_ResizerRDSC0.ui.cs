@@ -1,7 +1,6 @@
 using Windows.UI;
 using Windows.UI.Text;
 using Uno.UI;
-using Uno.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Documents;

@@ -8,11 +8,9 @@ using global::Microsoft.UI.Xaml.Input;
 using global::Microsoft.UI.Xaml.Media;
 using global::Microsoft.UI.Xaml.Media.Animation;
 using global::Microsoft.UI.Xaml.Media.Imaging;
-using global::Microsoft.UI.Xaml.Navigation;
 using global::Microsoft.UI.Xaml.Shapes;
 using global::Windows.UI.Text;
 using global::Microsoft.UI.Xaml.Markup;
-using global::Microsoft.UI.Xaml.Media.Media3D;
 #pragma warning disable 105
 #pragma warning disable 108
 

@@ -7,11 +7,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
-using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
-using Uno.Diagnostics.Eventing;
-using Uno.Extensions;
-using Uno.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
 

@@ -13,29 +13,14 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Shapes;
-using Uno.Extensions;
-using Uno.UI.Controls;
-using Uno.UI.DataBinding;
-using Uno.Logging;
 using Uno.UI.Xaml;
-using Windows.UI.ViewManagement;
-using Uno.Disposables;
-using Windows.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.Converters;
-using Uno.UI.Data;
 using Uno.UI.Helpers.Xaml;
-using Uno.UI.Xaml.Core;
-using Uno.UI.Xaml.Controls;
-using Uno.UI.Xaml.Input;
-using Uno.UI.Xaml.Media;
-using Uno.DataBinding;
-using GlobalStaticResources;
 
 #pragma warning disable 105 // This will ensure CS0105 is consistently thrown if a using statement is duplicated due to the global using statements in UseLegacyResourcesIfNeeded
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Uno;
-using Uno.Foundation.Interop;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 namespace Syncfusion.EvvaBex.Uno.__Resources

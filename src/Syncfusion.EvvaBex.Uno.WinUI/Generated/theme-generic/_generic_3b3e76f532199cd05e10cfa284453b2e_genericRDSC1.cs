@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Controls;
 using Windows.UI;
 using Microsoft.UI.Xaml.Media.Imaging;
-using Microsoft.UI.Text;
 namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1

@@ -8,7 +8,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Input;
 using Syncfusion.EvvaBex.Uno;
-using Uno.Extensions;
 using Uno.UI.Xaml;
 using System.Windows.Markup;
 using Uno.UI.Helpers;
@@ -31,7 +30,6 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 	using global::Microsoft.UI.Xaml.Controls;
 	using global::Microsoft.UI.Xaml.Markup;
 	using global::Windows.UI;
-	using global::Windows.Storage;
 	using System.Windows.Markup;
 	using System.Runtime.CompilerServices;
 #pragma warning restore 105

@@ -9,34 +9,9 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Shapes;
 using Windows.UI.Text;
 using Uno.UI;
-using Uno.UI.Controls;
-using Uno.UI.Converters;
 using Syncfusion.UI.Xaml.Charts;
-using Syncfusion.Core;
-using Syncfusion.Core.XmlSerializer;
-using Syncfusion.UI.Xaml.ControlsInternal;
-using Syncfusion.UI.Xaml.Grid;
-using Syncfusion.UI.Xaml.Data;
-using Syncfusion.Core.Internal;
-using Syncfusion.Core.Conversion;
-using Syncfusion.Pdf;
-using Syncfusion.UI.Xaml.Grid.Helpers;
-using Syncfusion.UI.Xaml.Charts.Utils;
-using Syncfusion.UI.Xaml.Maps;
-using Syncfusion.Windows.Shared;
-using Syncfusion.UI.Xaml.TreeView;
-using Syncfusion.UI.Xaml.TreeView.Engine;
-using Syncfusion.UI.Xaml.ScrollAxis;
-using Syncfusion.UI.Xaml.Grid.Converter;
-using Syncfusion.UI.Xaml.Grid.Helpers.Lookup;
-using Syncfusion.UI.Xaml.Controls.Dashboard;
-using Syncfusion.UI.Xaml.Controls.DataPager;
-using Syncfusion.UI.Xaml.Utility;
-using Syncfusion.Data.Extensions;
 using Windows.UI;
 using Microsoft.UI.Xaml.Documents;
-using Syncfusion.Schedule;
-using Syncfusion.UI.Xaml.Schedule;
 
 namespace Syncfusion.EvvaBex.Uno
 {

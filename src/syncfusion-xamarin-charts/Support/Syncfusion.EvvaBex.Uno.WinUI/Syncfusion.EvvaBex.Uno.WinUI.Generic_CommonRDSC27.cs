@@ -8,22 +8,10 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Windows.UI;
 using Windows.UI.Text;
-using Microsoft.UI.Text;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Uno;
 using Windows.Foundation;
-using Uno.Extensions;
-using Uno.Foundation.Extensibility;
-using Uno.Foundation.Logging;
-using Uno.Diagnostics.Eventing;
-using Uno.Helpers.Theming;
-using Uno.UI.Xaml.Controls;
-using Uno.UI.Xaml.Core;
-using Uno.UI.Xaml.Input;
-using Uno.UI.Xaml.Media;
-using Uno.UI.Xaml.Controls.Extensions;
-using Uno.Collections;
 
 
 #pragma warning disable 1591

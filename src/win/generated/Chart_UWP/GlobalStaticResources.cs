@@ -3,7 +3,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 using System;
 using Microsoft.UI.Xaml.Controls;
-using ElementStub = Microsoft.UI.Xaml.Controls.ElementStub;
 using Uno.UI;
 using Uno.UI.Helpers.Xaml;
 using Microsoft.UI.Xaml.Controls;

@@ -9,14 +9,7 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Shapes;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Uno.UI;
-using Uno.UI.Media;
-using Uno.Extensions;
-using Uno.Diagnostics.Bindable;
-using Uno.Diagnostics.Eventing;
-using Uno.Logging;
-using Uno.UI.DataBinding;
 using Uno.UI.Xaml;
 namespace Syncfusion.EvvaBex.Uno.__Resources
 {

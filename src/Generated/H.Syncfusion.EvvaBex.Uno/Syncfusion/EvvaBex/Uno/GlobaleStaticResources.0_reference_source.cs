@@ -2,14 +2,8 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using System;
-using Uno.Extensions;
-using Uno.Foundation.Metadata;
 using Uno.UI;
-using Uno.UI.Media;
 using Uno.UI.Xaml;
-using Uno.UI.Xaml.Core;
-using Uno.UI.DataBinding;
-using XamlRedBitmapImage = Uno.UI.Xaml.Media.RawBitmapImage;
 namespace Syncfusion.EvvaBex.Uno
 {
 	public sealed partial class GlobalStaticResources

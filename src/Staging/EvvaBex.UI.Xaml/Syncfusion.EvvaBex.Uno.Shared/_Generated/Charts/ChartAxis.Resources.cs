@@ -1,4 +1,3 @@
-using global::Uno.Extensions;
 using global::Uno.UI;
 using global::Microsoft.UI.Xaml.Markup;
 using global::System;

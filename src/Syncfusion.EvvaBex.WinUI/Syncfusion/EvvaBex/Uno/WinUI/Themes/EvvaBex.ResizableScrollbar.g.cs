@@ -1,13 +1,10 @@
 using Microsoft.UI;
 using Uno;
-using Uno.Foundation;
 using Uno.UI;
 using Uno.UI.Helpers.Xaml;
 using Windows.UI;
-using Uno.UI.Xaml.Media;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
-using Microsoft.UI.Xaml.Diagnostics;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;

@@ -5,10 +5,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
 using Syncfusion.EvvaBex.Uno;
 using System;
-using Uno.Disposables;
-using Uno.Extensions.Specialized;
-using Uno.Foundation.Interop;
-using Uno.Logging;
 using Windows.Foundation;
 namespace Syncfusion.EvvaBex.Uno.__Resources
 {
