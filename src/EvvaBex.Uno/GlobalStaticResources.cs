@@ -1,3 +1,4 @@
+using Uno.UI.Helpers.Xaml;
 namespace Syncfusion.EvvaBex.Uno
 {
 	public  sealed partial class GlobalStaticResources

@@ -300,7 +300,259 @@ namespace Syncfusion.EvvaBex.Uno
 					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC38().Build(__owner);
 				}));
 			}
+			object Get_6_40(object __ResourceOwner_399)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_399, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC39().Build(__owner);
+				}));
+			}
+			object Get_6_41(object __ResourceOwner_400)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_400, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC40().Build(__owner);
+				}));
+			}
+			object Get_6_42(object __ResourceOwner_401)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_401, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC41().Build(__owner);
+				}));
+			}
+			object Get_6_43(object __ResourceOwner_402)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_402, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC42().Build(__owner);
+				}));
+			}
+			object Get_6_44(object __ResourceOwner_403)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_403, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC43().Build(__owner);
+				}));
+			}
+			object Get_6_45(object __ResourceOwner_404)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_404, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC44().Build(__owner);
+				}));
+			}
+			object Get_6_46(object __ResourceOwner_405)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_405, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC45().Build(__owner);
+				}));
+			}
+			object Get_6_47(object __ResourceOwner_406)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_406, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC46().Build(__owner);
+				}));
+			}
+			object Get_6_48(object __ResourceOwner_407)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_407, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC47().Build(__owner);
+				}));
+			}
+			object Get_6_49(object __ResourceOwner_408)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_408, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC48().Build(__owner);
+				}));
+			}
+			object Get_6_50(object __ResourceOwner_409)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_409, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC49().Build(__owner);
+				}));
+			}
+			object Get_6_51(object __ResourceOwner_410)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_410, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC50().Build(__owner);
+				}));
+			}
+			object Get_6_52(object __ResourceOwner_411)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_411, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC51().Build(__owner);
+				}));
+			}
+			object Get_6_53(object __ResourceOwner_412)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_412, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC52().Build(__owner);
+				}));
+			}
+			object Get_6_54(object __ResourceOwner_413)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_413, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC53().Build(__owner);
+				}));
+			}
+			object Get_6_55(object __ResourceOwner_414)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_414, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC54().Build(__owner);
+				}));
+			}
+			object Get_6_56(object __ResourceOwner_415)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_415, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC55().Build(__owner);
+				}));
+			}
+			object Get_6_57(object __ResourceOwner_416)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_416, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC56().Build(__owner);
+				}));
+			}
+			object Get_6_58(object __ResourceOwner_417)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_417, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC57().Build(__owner);
+				}));
+			}
+			object Get_6_59(object __ResourceOwner_418)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_418, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC58().Build(__owner);
+				}));
+			}
+			object Get_6_60(object __ResourceOwner_419)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_419, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC59().Build(__owner);
+				}));
+			}
+			object Get_6_61(object __ResourceOwner_420)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_420, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC60().Build(__owner);
+				}));
+			}
+			object Get_6_62(object __ResourceOwner_421)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_421, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC61().Build(__owner);
+				}));
+			}
+			object Get_6_63(object __ResourceOwner_422)
+			{
+				return new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_422, new Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner =>
+				{
+					return new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_Generic_LegendRDSC62().Build(__owner);
+				}));
+			}
 			#endregion
+			internal Microsoft.UI.Xaml.ResourceDictionary Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_ResourceDictionary
+			{
+				get
+				{
+					if (_Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_ResourceDictionary == null)
+					{
+						_Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_ResourceDictionary = new Microsoft.UI.Xaml.ResourceDictionary()
+						{
+							IsParsing = true,
+								["PentagonTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_1),
+								["RectangleTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_2),
+								["SquareTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_3),
+								["CircleTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_4),
+								["TriangleTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_5),
+								["InvertedTriangleTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_6),
+								["HorizontalLineTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_7),
+								["DiamondTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_8),
+								["CrossTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_9),
+								["HexagonTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_10),
+								["PlusTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_11),
+								["VerticalLineTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_12),
+								["NoneTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_13),
+								["SeriesRectangleTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_14),
+								["AreaSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_15),
+								["CandleSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_16),
+								["BubbleSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_17),
+								["LineSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_18),
+								["FastLineSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_19),
+								["FastLineBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_20),
+								["FastCandleBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_21),
+								["FunnelSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_22),
+								["HiLoSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_23),
+								["HiLoOpenCloseSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_24),
+								["FastStepLineBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_25),
+								["ColumnSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_26),
+								["FastColumnBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_27),
+								["StackingColumnSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_28),
+								["StackingColumn100SeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_29),
+								["RangeAreaSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_30),
+								["BarSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_31),
+								["StepAreaSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_32),
+								["StackingLineSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_33),
+								["PyramidSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_34),
+								["ScatterSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_35),
+								["FastRangeAreaBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_36),
+								["RangeColumnSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_37),
+								["ErrorBarSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_38),
+								["FastScatterBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_39),
+								["EllipseTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_40),
+								["BoxAndWhiskerSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_41),
+								["FastHiLoBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_42),
+								["ScatterTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_43),
+								["SplineSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_44),
+								["SplineAreaSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_45),
+								["SplineRangeAreaSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_46),
+								["VerticalSplineSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_47),
+								["StackingAreaSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_48),
+								["StackingArea100SeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_49),
+								["StackingBarSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_50),
+								["StackingBar100SeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_51),
+								["FastStackingColumnBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_52),
+								["HistogramSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_53),
+								["WaterfallSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_54),
+								["FastStepAreaSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_55),
+								["StepLineSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_56),
+								["FastBarBitmapSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_57),
+								["RectangleSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_58),
+								["RadarSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_59),
+								["PolarSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_60),
+								["PieSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_61),
+								["DoughnutSeriesTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_62),
+								["StraightLineTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6_63),
+						};
+						_Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_ResourceDictionary.Source = new global::System.Uri("ms-resource:///Files/Themes/Generic.Legend.xaml");
+						_Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_ResourceDictionary.CreationComplete();
+					}
+					return _Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_ResourceDictionary;
+				}
+			}
+
+			Microsoft.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary()
+			{
+				return Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_ResourceDictionary;
+			}
 		}
 	}
 }

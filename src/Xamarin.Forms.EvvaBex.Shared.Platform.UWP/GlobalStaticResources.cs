@@ -7,6 +7,24 @@ namespace Syncfusion.EvvaBex.Uno
     {
         internal sealed partial class ResourceDictionarySingleton__7 : global::Uno.UI.IXamlResourceDictionaryProvider
         {
+            private static ResourceDictionarySingleton__7 _instance;
+            internal static ResourceDictionarySingleton__7 Instance
+            {
+                get
+                {
+                    if(_instance==null)
+                    {
+                        _instance=new ResourceDictionarySingleton__7();
+                    }
+                    return _instance;
+                }
+            }
+            private Microsoft.UI.Xaml.ResourceDictionary _Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_ResourceDictionary;
+            internal global::Uno.UI.Xaml.XamlParseContext __ParseContext_{get;}
+            private ResourceDictionarySingleton__7()
+            {
+                __ParseContext_=GlobalStaticResources.__ParseContext_;
+            }
             internal Microsoft.UI.Xaml.ResourceDictionary Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_ResourceDictionary
             {
                 get
@@ -19,6 +37,61 @@ namespace Syncfusion.EvvaBex.Uno
                     }
                     return _Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_ResourceDictionary;
                 }
+            }
+            
+            private object Get_7_1(object __ResourceOwner_486)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_486, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC0().Build(__owner));
+            }
+            
+            private object Get_7_2(object __ResourceOwner_487)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_487, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC1().Build(__owner));
+            }
+            
+            private object Get_7_3(object __ResourceOwner_488)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_488, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC2().Build(__owner));
+            }
+            
+            private object Get_7_4(object __ResourceOwner_489)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_489, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC3().Build(__owner));
+            }
+            
+            private object Get_7_5(object __ResourceOwner_490)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_490, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC4().Build(__owner));
+            }
+            
+            private object Get_7_6(object __ResourceOwner_491)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_491, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC5().Build(__owner));
+            }
+            
+            private object Get_7_7(object __ResourceOwner_492)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_492, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC6().Build(__owner));
+            }
+            
+            private object Get_7_8(object __ResourceOwner_493)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_493, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC7().Build(__owner));
+            }
+            
+            private object Get_7_9(object __ResourceOwner_494)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_494, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC8().Build(__owner));
+            }
+            
+            private object Get_7_10(object __ResourceOwner_495)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_495, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC9().Build(__owner));
+            }
+            
+            private object Get_7_11(object __ResourceOwner_496)
+            {
+                return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_496, __owner => new global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Symbol_529dc403cc5cb3c5f5e1e213be1d9454_Generic_SymbolRDSC10().Build(__owner));
             }
             
             private object Get_7_12(object __ResourceOwner_497)

@@ -92,8 +92,13 @@ namespace Microsoft.UI.Xaml
 			}
 		}
 
-		public static void RegisterDefaultStyleForType(Type type, IXamlResourceDictionaryProvider dictionaryProvider, bool isUWPDefaultStyle)
-			=> _defaultStyles[type] = dictionaryProvider;
+		public static void RegisterDefaultStyleForType(Type type, IXamlResourceDictionaryProvider dictionaryProvider, bool replaceExisting)
+		{
+			if (replaceExisting || !_defaultStyles.ContainsKey(type))
+			{
+				_defaultStyles[type] = dictionaryProvider;
+			}
+		}
 
 		internal static Style GetDefaultStyleForType(Type type)
 			=> type != null && _defaultStyles.TryGetValue(type, out var provider) && provider.GetResourceDictionary().TryGetValue(type, out var style) ? style as Style : null;

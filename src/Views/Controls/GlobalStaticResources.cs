@@ -207,14 +207,14 @@ public sealed partial class GlobalStaticResources
 			{
 				var local1 = new Microsoft.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.ChartAxisBase2D));
 				local1.Setters.Add(new Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, 12d));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorTickLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorTickLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorGridLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorGridLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.OriginLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.AxisLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, "ApplicationForegroundThemeBrush", __ParseContext_), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxisBase2D.LabelBorderBrushProperty, "ApplicationForegroundThemeBrush", __ParseContext_), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorTickLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorTickLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorGridLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorGridLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.OriginLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.AxisLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, "ApplicationForegroundThemeBrush", __ParseContext_, null), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxisBase2D.LabelBorderBrushProperty, "ApplicationForegroundThemeBrush", __ParseContext_, null), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
 				local1.Setters.Add(new Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_39, new Microsoft.UI.Xaml.SetterValueProviderHandlerWithOwner((__ResourceOwner_40) => 
 				{
 					return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_40, new Microsoft.UI.Xaml.FrameworkTemplateBuilder((__owner) =>{
@@ -226,11 +226,11 @@ public sealed partial class GlobalStaticResources
 			private object Get_1_35(object __ResourceOwner_41)
 			{
 				var local1 = new Microsoft.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.ChartAxis));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorTickLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorTickLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorGridLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorGridLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.AxisLineStyleProperty, "lineStyle1", __ParseContext_));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorTickLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorTickLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorGridLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorGridLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.AxisLineStyleProperty, "lineStyle1", __ParseContext_, null));
 				return local1;
 			}
 			private object Get_1_36(object __ResourceOwner_42)
@@ -240,15 +240,15 @@ public sealed partial class GlobalStaticResources
 			private object Get_1_37(object __ResourceOwner_43)
 			{
 				var local1 = new Microsoft.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.CategoryAxis));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorTickLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorTickLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorGridLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorGridLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.OriginLineStyleProperty, "gridLineStyle", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.AxisLineStyleProperty, "lineStyle1", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.CrosshairLabelTemplateProperty, "axisCrosshairLabel", __ParseContext_));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, "ApplicationForegroundThemeBrush", __ParseContext_), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
-				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxisBase2D.LabelBorderBrushProperty, "ApplicationForegroundThemeBrush", __ParseContext_), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorTickLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorTickLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MajorGridLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.MinorGridLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.OriginLineStyleProperty, "gridLineStyle", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.AxisLineStyleProperty, "lineStyle1", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxis.CrosshairLabelTemplateProperty, "axisCrosshairLabel", __ParseContext_, null));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, "ApplicationForegroundThemeBrush", __ParseContext_, null), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
+				local1.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Syncfusion.UI.Xaml.Charts.ChartAxisBase2D.LabelBorderBrushProperty, "ApplicationForegroundThemeBrush", __ParseContext_, null), "ApplicationForegroundThemeBrush", __ParseContext_, true, false));
 				local1.Setters.Add(new Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_43, new Microsoft.UI.Xaml.SetterValueProviderHandlerWithOwner((__ResourceOwner_44) => 
 				{
 					return new Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_44, new Microsoft.UI.Xaml.FrameworkTemplateBuilder((__owner) =>{

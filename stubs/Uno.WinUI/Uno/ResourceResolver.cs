@@ -140,13 +140,13 @@ namespace Uno.UI.Helpers.Xaml
 {
 	public static partial class SetterHelper
 	{
-		public static Setter GetPropertySetterWithResourceValue(DependencyProperty dependencyProperty, object key, XamlParseContext context, object defaultValue)
+		public static Setter GetPropertySetterWithResourceValue(DependencyProperty dependencyProperty, object key, object context, object defaultValue)
 			=> new Setter { Property = dependencyProperty, ResourceKey = key, Value = defaultValue };
 	}
 
 	public static partial class SetterExtensions
 	{
-		public static Setter ApplyThemeResourceUpdateValues(Setter setter, string themeResourceKey, XamlParseContext parseContext, bool isTheme, bool isHotReload)
+		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, object parseContext, bool isTheme, bool isHotReload)
 			=> setter;
 	}
 }

@@ -64,6 +64,7 @@ namespace Syncfusion.UI.Xaml.Charts
 		protected ZoomingToolBarItem()
 		{
 			DefaultStyleKey = GetType();
+			DataContext = this;
 		}
 
 		public Color IconBackground { get => (Color)GetValue(IconBackgroundProperty); set => SetValue(IconBackgroundProperty, value); }

@@ -67,7 +67,7 @@ namespace Syncfusion.EvvaBex.Uno
 							IsParsing = true, 
 							MergedDictionaries = { 
 								global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource(
-								"ms-appx:///H.Syncfusion.EvvaBex.Uno/Themes/Generic.Common.xaml",
+								"ms-appx:///H.Syncfusion.EvvaBex.Uno.WinUI/Themes/Generic.Common.xaml",
 								"Themes/ChartSeries.xaml")
 								,
 							},

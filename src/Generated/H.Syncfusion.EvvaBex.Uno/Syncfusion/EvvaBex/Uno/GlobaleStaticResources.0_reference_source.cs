@@ -114,7 +114,6 @@ namespace Syncfusion.EvvaBex.Uno
 		}
 		internal sealed partial class ResourceDictionarySingleton__1 : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
-			private Microsoft.UI.Xaml.ResourceDictionary _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ResourceDictionary;
 			internal Microsoft.UI.Xaml.ResourceDictionary ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ResourceDictionary
 			{
 				get
@@ -126,7 +125,7 @@ namespace Syncfusion.EvvaBex.Uno
 							IsParsing=true,
 							MergedDictionaries =
 							{
-								global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///H.Syncfusion.EvvaBex.Uno/Themes/Generic.Common.xaml", "Themes/ChartAxis.xaml"),
+								global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///H.Syncfusion.EvvaBex.Uno.WinUI/Themes/Generic.Common.xaml", "Themes/ChartAxis.xaml"),
 							},
 							["lineStyle1"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this,Get_1_1),
 							["gridLineStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this,Get_1_2),
