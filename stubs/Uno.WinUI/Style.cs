@@ -39,13 +39,17 @@ namespace Microsoft.UI.Xaml
 			_valueProvider = valueProvider;
 		}
 
+		private object _value;
+
 		public DependencyProperty Property { get; set; }
-		public object Value { get; set; }
+
+		/// <summary>The value the setter sets: a lazy value is built, a resource key resolved, each time it is read.</summary>
+		public object Value { get => ResolveValue(); set => _value = value; }
 
 		/// <summary>The key of a StaticResource or ThemeResource value, resolved when the setter is applied.</summary>
 		internal object ResourceKey { get; set; }
 
-		internal object ResolveValue()
+		private object ResolveValue()
 		{
 			if (_valueProvider != null)
 			{
@@ -58,12 +62,12 @@ namespace Microsoft.UI.Xaml
 					return ResourceResolverSingleton.Instance.ResolveResourceStatic(ResourceKey, Property.PropertyType, null);
 				}
 			}
-			return Value;
+			return _value;
 		}
 
 		internal override void ApplyTo(DependencyObject target)
 		{
-			var value = ResolveValue();
+			var value = Value;
 			if (value != null || ResourceKey == null)
 			{
 				target.SetStyleValue(Property, value);
@@ -141,6 +145,9 @@ namespace Microsoft.UI.Xaml
 		public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
 
 		public object FindName(string name) => _names.TryGetValue(name, out var element) ? element : null;
+
+		/// <summary>The names registered in the scope (the stand-in shows them to a host that lists a template's parts).</summary>
+		public IEnumerable<string> Names => _names.Keys;
 
 		public static NameScope GetNameScope(DependencyObject dependencyObject) => (NameScope)dependencyObject.GetValue(NameScopeProperty);
 
