@@ -83,7 +83,7 @@ public class StartTests
 	{
 		var types = typeof(ChartSeriesBase).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(ChartSeriesBase)) && !t.IsAbstract).ToList();
 
-		Assert.Equal(45, types.Count);
+		Assert.Equal(44, types.Count);
 		foreach (var type in types)
 		{
 			var series = (Control)Activator.CreateInstance(type);
