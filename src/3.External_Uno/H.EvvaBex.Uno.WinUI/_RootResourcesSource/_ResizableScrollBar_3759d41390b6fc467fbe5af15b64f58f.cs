@@ -5,7 +5,7 @@ using Microsoft.UI.Xaml.Automation;
 using Windows.UI.Text;
 
 #if __SKIA__
-using Color = global::SkiaSharp.SKColor;
+using Color = global::Windows.UI.Color;
 #endif
 
 internal class _ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_ResizableScrollBarRDSC3

@@ -4,7 +4,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_474)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,
@@ -29,7 +29,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_475)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,Points="4,15, 4,5, 10,5, 10,15, 4,15"
@@ -53,7 +53,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_476)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,
@@ -78,7 +78,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_477)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,
@@ -103,7 +103,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_478)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,
@@ -128,7 +128,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_479)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill
@@ -152,7 +152,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_480)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill
@@ -176,7 +176,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_481)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,Points="5,3, 15,8, 10,15, 3,15, 0,6, 5,3, 5,3, 0,6, 3,15, 10,15, 15,8, 5,3"
@@ -200,7 +200,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_482)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Polyline()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,Points="5,3, 15,8, 10,15, 3,15, 0,6, 5,3, 5,3, 0,6, 3,15, 10,15, 15,8, 5,3"
@@ -224,7 +224,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_483)
 		{
 			var nameScope = new Microsoft.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Path()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Path()
 			{
 				IsParsing=true,
 				Stretch=global::Microsoft.UI.Xaml.Media.Stretch.Fill,

@@ -13,7 +13,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 
             var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-        var __rootInstance = global::Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
+        var __rootInstance = Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
 				new global::Microsoft.UI.Xaml.Controls.Canvas() {IsParsing = true} , (c20) =>
 				{
 				c20.CreationComplete();

@@ -13,7 +13,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 
             var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-        var __rootInstance = global::Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
+        var __rootInstance = Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
 				new global::Microsoft.UI.Xaml.Shapes.Path() {IsParsing = true, Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill, Data = new global::Microsoft.UI.Xaml.Media.PathGeometry() {Figures = new global::Microsoft.UI.Xaml.Media.PathFigureCollection() {new global::Microsoft.UI.Xaml.Media.PathFigure() {StartPoint = new global::Windows.Foundation.Point(0f, 0f), IsClosed = true, Segments = new global::Microsoft.UI.Xaml.Media.PathSegmentCollection() {new global::Microsoft.UI.Xaml.Media.LineSegment() {Point = new global::Windows.Foundation.Point(15f, 0f)}, new global::Microsoft.UI.Xaml.Media.LineSegment() {Point = new global::Windows.Foundation.Point(7.5f, 15f)}, new global::Microsoft.UI.Xaml.Media.LineSegment() {Point = new global::Windows.Foundation.Point(0f, 0f)}}}}}} , (c13) =>
 				{
 				c13.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = $"Stroke"}) ;

@@ -13,7 +13,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 
             var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-        var __rootInstance = global::Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
+        var __rootInstance = Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
 				new global::Microsoft.UI.Xaml.Shapes.Polyline() {IsParsing = true, Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,Points = @"0,8,15,8"} , (c14) =>
 				{
 				c14.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = $"Interior"}) ;

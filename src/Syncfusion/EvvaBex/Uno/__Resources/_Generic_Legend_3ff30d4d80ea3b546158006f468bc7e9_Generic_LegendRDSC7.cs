@@ -13,7 +13,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 
             var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-        var __rootInstance = global::Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
+        var __rootInstance = Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
 				new global::Microsoft.UI.Xaml.Shapes.Polyline() {IsParsing = true, Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,Points = @"7.5,0,15,7.5,7.5,15,0,7.5,7.5,0",StrokeStartLineCap = global::Microsoft.UI.Xaml.Media.PenLineCap.Square,StrokeEndLineCap = global::Microsoft.UI.Xaml.Media.PenLineCap.Square} , (c15) =>
 				{
 				c15.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = $"Interior"}) ;

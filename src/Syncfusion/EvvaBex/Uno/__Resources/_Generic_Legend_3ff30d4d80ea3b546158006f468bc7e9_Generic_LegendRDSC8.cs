@@ -13,7 +13,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 
             var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-        var __rootInstance = global::Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
+        var __rootInstance = Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9XamlApplyExtensions.Generic_Legend_3ff30d4d80ea3b546158006f468bc7e9_XamlApply(
 				new global::Microsoft.UI.Xaml.Shapes.Polyline() {IsParsing = true, Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,Points = @"0,4, 4,0, 7.5,4, 11,0, 15,4, 11,7.5, 15,11, 11,15, 7.5,11, 4,15, 0,11, 4,7.5,0,4",StrokeStartLineCap = global::Microsoft.UI.Xaml.Media.PenLineCap.Square,StrokeEndLineCap = global::Microsoft.UI.Xaml.Media.PenLineCap.Square} , (c16) =>
 				{
 				c16.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = $"Interior"}) ;
