@@ -1,4 +1,4 @@
-namespace Syncfusion.EvvaBex.Uno
+namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal static class ChartArea_880f75a616915caa580e74dfc9ab2eb6XamlApplyExtensions
 	{

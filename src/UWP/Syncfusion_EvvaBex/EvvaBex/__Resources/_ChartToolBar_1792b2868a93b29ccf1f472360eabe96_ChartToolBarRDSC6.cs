@@ -2,7 +2,6 @@
 #pragma warning disable 114 // new keyword hiding
 namespace Syncfusion.EvvaBex.Uno.__Resources
 {
-    [global::Uno.Foundation.Metadata.CreateResourceAttribute]
 	internal class _ChartToolBar_1792b2868a93b29ccf1f472360eabe96_ChartToolBarRDSC6
 	{
 		public global::Microsoft.UI.Xaml.UIElement Build(

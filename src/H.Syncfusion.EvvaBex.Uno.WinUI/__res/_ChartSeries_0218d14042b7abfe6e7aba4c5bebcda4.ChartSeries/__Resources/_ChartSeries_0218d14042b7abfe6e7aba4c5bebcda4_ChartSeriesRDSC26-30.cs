@@ -1,0 +1,8 @@
+namespace Syncfusion.EvvaBex.Uno.__Resources
+{
+	internal class _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC26 : _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC36 { }
+	internal class _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC27 : _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC36 { }
+	internal class _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC28 : _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC36 { }
+	internal class _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC29 : _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC36 { }
+	internal class _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC30 : _ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_ChartSeriesRDSC36 { }
+}
