@@ -25,12 +25,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				var nameScope = new Microsoft.UI.Xaml.NameScope();
 				global::Microsoft.UI.Xaml.Controls.Border __rootInstance = default(global::Microsoft.UI.Xaml.Controls.Border);
 				global::Microsoft.UI.Xaml.DependencyObject rootInstance = default(global::Microsoft.UI.Xaml.DependencyObject);
-				__rootInstance = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+				__rootInstance = Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Border()
 					{
 						IsParsing = true,
 						CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(2),
-						Child = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+						Child = Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 							new global::Microsoft.UI.Xaml.Controls.Grid()
 							{
 								IsParsing = true,
@@ -39,7 +39,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								MinHeight = 20,
 								Children =
 								{
-									global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+									Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 										new global::Microsoft.UI.Xaml.Controls.TextBlock()
 										{
 											IsParsing = true,

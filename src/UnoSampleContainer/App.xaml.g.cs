@@ -10,7 +10,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 	{
 		private readonly List<ComponentHolder> _themedElements = new List<ComponentHolder>();
 
-		private static object ParseContext => global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_;
+		private static object ParseContext => GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_;
 
 		public UIElement Build(object __ResourceOwner_350)
 		{

@@ -87,7 +87,7 @@ namespace Microsoft.UI.Xaml.Media.Animation
 		public KeyTime KeyTime { get; set; }
 	}
 
-	public sealed partial class ObjectKeyFrameCollection : List<ObjectKeyFrame> { }
+	public sealed partial class ObjectKeyFrameCollection : DependencyObjectCollection<ObjectKeyFrame> { }
 
 	public sealed partial class DiscreteObjectKeyFrame : ObjectKeyFrame { }
 

@@ -17,11 +17,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 							var nameScope = new Microsoft.UI.Xaml.NameScope();
 							var rootGrid = new Grid()
-								.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(grid =>
+								.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((grid =>
 								{
 									grid.IsParsing = true;
 									grid.Children.Add(new Polygon()
-									.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Shapes.Polygon>(polygon =>
+									.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((polygon =>
 									{
 										polygon.IsParsing = true;
 										polygon.StrokeThickness = ((double)1);
@@ -45,13 +45,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									))
 );
 									grid.Children.Add(new StackPanel()
-									.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.StackPanel>(stackPanel =>
+									.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((stackPanel =>
 									{
 										stackPanel.IsParsing = true;
 										stackPanel.Margin = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "7"));
 										stackPanel.Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Vertical;
 										stackPanel.Children.Add(new Grid()
-										.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(highRow =>
+										.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((highRow =>
 										{
 											highRow.IsParsing = true;
 											highRow.ColumnDefinitions.Add(new ColumnDefinition()
@@ -69,7 +69,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											}
 											);
 											highRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(highLabel =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((highLabel =>
 											{
 												highLabel.IsParsing = true;
 												highLabel.FontSize = ((double)13);
@@ -94,7 +94,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											))
 );
 											highRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(highValue =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((highValue =>
 											{
 												highValue.IsParsing = true;
 												highValue.Padding = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "3, 0, 0, 0"));
@@ -119,7 +119,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 										))
 );
 										stackPanel.Children.Add(new Grid()
-										.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(lowRow =>
+										.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((lowRow =>
 										{
 											lowRow.IsParsing = true;
 											lowRow.ColumnDefinitions.Add(new ColumnDefinition()
@@ -137,7 +137,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											}
 											);
 											lowRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(lowLabel =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((lowLabel =>
 											{
 												lowLabel.IsParsing = true;
 												lowLabel.FontSize = ((double)13);
@@ -162,7 +162,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											))
 );
 											lowRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(lowValue =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((lowValue =>
 											{
 												lowValue.IsParsing = true;
 												lowValue.Padding = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "3, 0, 0, 0"));
@@ -187,7 +187,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 										))
 );
 										stackPanel.Children.Add(new Grid()
-										.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(openRow =>
+										.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((openRow =>
 										{
 											openRow.IsParsing = true;
 											openRow.ColumnDefinitions.Add(new ColumnDefinition()
@@ -205,7 +205,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											}
 											);
 											openRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(openLabel =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((openLabel =>
 											{
 												openLabel.IsParsing = true;
 												openLabel.FontSize = ((double)13);
@@ -230,7 +230,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											))
 );
 											openRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(openValue =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((openValue =>
 											{
 												openValue.IsParsing = true;
 												openValue.Padding = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "3, 0, 0, 0"));
@@ -255,7 +255,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 										))
 );
 										stackPanel.Children.Add(new Grid()
-										.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(closeRow =>
+										.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((closeRow =>
 										{
 											closeRow.IsParsing = true;
 											closeRow.ColumnDefinitions.Add(new ColumnDefinition()
@@ -273,7 +273,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											}
 											);
 											closeRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(closeLabel =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((closeLabel =>
 											{
 												closeLabel.IsParsing = true;
 												closeLabel.FontSize = ((double)13);
@@ -298,7 +298,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											))
 );
 											closeRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(closeValue =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((closeValue =>
 											{
 												closeValue.IsParsing = true;
 												closeValue.Padding = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "3, 0, 0, 0"));
@@ -323,7 +323,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 										))
 );
 										stackPanel.Children.Add(new Grid()
-										.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(histogramRow =>
+										.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((histogramRow =>
 										{
 											histogramRow.IsParsing = true;
 											histogramRow.ColumnDefinitions.Add(new ColumnDefinition()
@@ -341,7 +341,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											}
 											);
 											histogramRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(histogramLabel =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((histogramLabel =>
 											{
 												histogramLabel.IsParsing = true;
 												histogramLabel.FontSize = ((double)13);
@@ -366,7 +366,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											))
 );
 											histogramRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(histogramValue =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((histogramValue =>
 											{
 												histogramValue.IsParsing = true;
 												histogramValue.Padding = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "3, 0, 0, 0"));
@@ -391,7 +391,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 										))
 );
 										stackPanel.Children.Add(new Grid()
-										.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(macdRow =>
+										.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((macdRow =>
 										{
 											macdRow.IsParsing = true;
 											macdRow.ColumnDefinitions.Add(new ColumnDefinition()
@@ -409,7 +409,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											}
 											);
 											macdRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(macdLabel =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((macdLabel =>
 											{
 												macdLabel.IsParsing = true;
 												macdLabel.FontSize = ((double)13);
@@ -434,7 +434,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											))
 );
 											macdRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(macdValue =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((macdValue =>
 											{
 												macdValue.IsParsing = true;
 												macdValue.Padding = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "3, 0, 0, 0"));
@@ -459,7 +459,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 										))
 );
 										stackPanel.Children.Add(new Grid()
-										.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.Grid>(signalRow =>
+										.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((signalRow =>
 										{
 											signalRow.IsParsing = true;
 											signalRow.ColumnDefinitions.Add(new ColumnDefinition()
@@ -477,7 +477,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											}
 											);
 											signalRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(signalLabel =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((signalLabel =>
 											{
 												signalLabel.IsParsing = true;
 												signalLabel.FontSize = ((double)13);
@@ -502,7 +502,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											))
 );
 											signalRow.Children.Add(new TextBlock()
-											.InvokeApply(new global::System.Action<global::Microsoft.UI.Xaml.Controls.TextBlock>(signalValue =>
+											.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((signalValue =>
 											{
 												signalValue.IsParsing = true;
 												signalValue.Padding = ((global::Microsoft.UI.Xaml.Thickness)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Microsoft.UI.Xaml.Thickness), "3, 0, 0, 0"));

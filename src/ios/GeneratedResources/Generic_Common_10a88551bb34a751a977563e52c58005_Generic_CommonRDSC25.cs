@@ -69,7 +69,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				});
 				_.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
-					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)"High"
 				});
 				_.CreationComplete();
@@ -127,7 +127,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				});
 				_.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
-					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)"Low"
 				});
 				_.CreationComplete();
@@ -185,7 +185,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				});
 				_.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
-					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)"Open"
 				});
 				_.CreationComplete();
@@ -243,7 +243,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				});
 				_.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
-					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)"Close"
 				});
 				_.CreationComplete();
@@ -301,7 +301,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				});
 				_.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
-					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)"UpperLine"
 				});
 				_.CreationComplete();
@@ -359,7 +359,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				});
 				_.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
-					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)"LowerLine"
 				});
 				_.CreationComplete();
@@ -417,7 +417,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				});
 				_.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
-					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+					Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)"SignalLine"
 				});
 				_.CreationComplete();

@@ -27,7 +27,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				Opacity = 0.6,
 				Data = (global::Microsoft.UI.Xaml.Media.Geometry)"M167.5,212.46L199.5,177.507 231.5,212.46 167.5,212.46z",
 			};
-			rootPanel.Children.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(arrowPath, (global::Microsoft.UI.Xaml.Shapes.Path path) =>
+			rootPanel.Children.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(arrowPath, (global::Microsoft.UI.Xaml.Shapes.Path path) =>
 			{
 				path.SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
@@ -68,7 +68,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 
 			var gridChildren = valueGrid.Children;
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle
 			{
 				IsParsing = true,
 				VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
@@ -85,7 +85,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				background.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
 			{
 				IsParsing = true,
 				Text = "X:",
@@ -116,7 +116,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				label.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
 			{
 				IsParsing = true,
 				VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom,
@@ -132,7 +132,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				prefix.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
 			{
 				IsParsing = true,
 				Margin = new global::Microsoft.UI.Xaml.Thickness(3,-2,3,3),
@@ -167,7 +167,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				value.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
 			{
 				IsParsing = true,
 				VerticalContentAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom,
@@ -182,7 +182,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				postfix.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
 			{
 				IsParsing = true,
 				Text = "Y:",
@@ -214,7 +214,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				label.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
 			{
 				IsParsing = true,
 				VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom,
@@ -231,7 +231,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				prefix.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock
 			{
 				IsParsing = true,
 				Margin = new global::Microsoft.UI.Xaml.Thickness(3,-8,3,1),
@@ -267,7 +267,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				value.CreationComplete();
 			}));
 
-			gridChildren.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
+			gridChildren.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl
 			{
 				IsParsing = true,
 				VerticalContentAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom,
@@ -283,12 +283,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				postfix.CreationComplete();
 			}));
 
-			rootPanel.Children.Add(global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(valueGrid, (global::Microsoft.UI.Xaml.Controls.Grid grid) =>
+			rootPanel.Children.Add(Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(valueGrid, (global::Microsoft.UI.Xaml.Controls.Grid grid) =>
 			{
 				grid.CreationComplete();
 			}));
 
-			var root = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(rootPanel, (global::Microsoft.UI.Xaml.Controls.StackPanel panel) =>
+			var root = Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(rootPanel, (global::Microsoft.UI.Xaml.Controls.StackPanel panel) =>
 			{
 				panel.CreationComplete();
 			});

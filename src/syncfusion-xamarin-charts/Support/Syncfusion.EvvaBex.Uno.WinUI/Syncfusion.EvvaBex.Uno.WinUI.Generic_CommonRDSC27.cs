@@ -25,13 +25,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				var nameScope = new Microsoft.UI.Xaml.NameScope();
 				global::Microsoft.UI.Xaml.Controls.Grid __rootInstance = default(global::Microsoft.UI.Xaml.Controls.Grid);
 				global::Microsoft.UI.Xaml.DependencyObject rootInstance = default(global::Microsoft.UI.Xaml.DependencyObject);
-				__rootInstance = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+				__rootInstance = Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Grid()
 					{
 						IsParsing = true,
 						Children =
 						{
-							global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+							Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 								new global::Microsoft.UI.Xaml.Shapes.Polygon()
 								{
 									IsParsing = true,
@@ -45,7 +45,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c473.CreationComplete();
 							}
 							),
-							global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+							Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 								new global::Microsoft.UI.Xaml.Controls.TextBlock()
 								{
 									IsParsing = true,
@@ -59,7 +59,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c474.CreationComplete();
 							}
 							),
-							global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+							Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 								new global::Microsoft.UI.Xaml.Controls.TextBlock()
 								{
 									IsParsing = true,

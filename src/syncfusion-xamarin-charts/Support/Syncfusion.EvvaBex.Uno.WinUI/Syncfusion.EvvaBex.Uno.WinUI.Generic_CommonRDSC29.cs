@@ -25,13 +25,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				var nameScope = new Microsoft.UI.Xaml.NameScope();
 				global::Microsoft.UI.Xaml.Controls.Border __rootInstance = default(global::Microsoft.UI.Xaml.Controls.Border);
 				global::Microsoft.UI.Xaml.DependencyObject rootInstance = default(global::Microsoft.UI.Xaml.DependencyObject);
-				__rootInstance = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+				__rootInstance = Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Border()
 					{
 						IsParsing = true,
 						BorderThickness = new global::Microsoft.UI.Xaml.Thickness(1),
 						Padding = new global::Microsoft.UI.Xaml.Thickness(5),
-						Child = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+						Child = Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 							new global::Microsoft.UI.Xaml.Controls.TextBlock()
 							{
 								IsParsing = true,

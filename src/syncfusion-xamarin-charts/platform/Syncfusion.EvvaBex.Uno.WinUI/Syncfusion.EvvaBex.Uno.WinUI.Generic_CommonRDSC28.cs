@@ -25,13 +25,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				var nameScope = new Microsoft.UI.Xaml.NameScope();
 				global::Microsoft.UI.Xaml.Controls.Grid __rootInstance = default(global::Microsoft.UI.Xaml.Controls.Grid);
 				global::Microsoft.UI.Xaml.DependencyObject rootInstance = default(global::Microsoft.UI.Xaml.DependencyObject);
-				__rootInstance = global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+				__rootInstance = Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Grid()
 					{
 						IsParsing = true,
 						Children =
 						{
-							global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+							Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 								new global::Microsoft.UI.Xaml.Shapes.Polygon()
 								{
 									IsParsing = true,
@@ -46,7 +46,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c477.CreationComplete();
 							}
 							),
-							global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+							Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 								new global::Microsoft.UI.Xaml.Controls.TextBlock()
 								{
 									IsParsing = true,
@@ -61,7 +61,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c478.CreationComplete();
 							}
 							),
-							global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+							Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 								new global::Microsoft.UI.Xaml.Controls.TextBlock()
 								{
 									IsParsing = true,

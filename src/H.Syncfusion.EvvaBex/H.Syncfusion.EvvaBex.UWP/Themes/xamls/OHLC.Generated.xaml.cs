@@ -44,7 +44,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			label.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, CreateBinding("Foreground"));
 			label.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 			{
-				Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(object), global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
+				Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("resourceWrapper", typeof(object), global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_),
 				Path = new global::Microsoft.UI.Xaml.PropertyPath(labelPath)
 			});
 			row.Children.Add(label);

@@ -41,7 +41,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
             ),
             }
             ;
-            global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
+            Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
             (
                 resource4,
                 t75 =>
@@ -90,7 +90,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				Opacity = 0.6,
 			}
 			;
-			global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
+			Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
 			(
 				resource27,
 				t76 =>
@@ -112,7 +112,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				VerticalContentAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom,
 			}
 			;
-			global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
+			Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
 			(
 				resource30,
 				t77 =>
@@ -133,7 +133,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				Margin = global::Microsoft.UI.Xaml.ThicknessHelper.FromUniformLength(3),
 			}
 			;
-			global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
+			Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
 			(
 				resource31,
 				t78 =>
@@ -174,7 +174,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				VerticalContentAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom,
 			}
 			;
-			global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
+			Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
 			(
 				resource32,
 				t79 =>
@@ -189,7 +189,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				}
 			);
 			resource26.Add(resource32);
-			global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
+			Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
 			(
 				resource25,
 				t80 =>
@@ -198,7 +198,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				}
 			);
 			resource24.Add(resource25);
-			global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
+			Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply
 			(
 				resource2,
 				t81 =>

@@ -29,7 +29,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			c6129.Children.Add(c6137
 .Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(c6137165 => 
 			{
-				c6137165.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "High", });
+				c6137165.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "High", });
 				c6137165.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Foreground" });
 				c6137165.CreationComplete();
 			}
@@ -61,7 +61,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 .Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(c6165171 => 
 			{
 				c6165171.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Foreground" });
-				c6165171.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "Low", });
+				c6165171.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "Low", });
 				c6165171.CreationComplete();
 			}
 )
@@ -92,7 +92,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 .Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(c6193177 => 
 			{
 				c6193177.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Foreground" });
-				c6193177.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "Open", });
+				c6193177.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "Open", });
 				c6193177.CreationComplete();
 			}
 )
@@ -123,7 +123,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 .Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(c6221183 => 
 			{
 				c6221183.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Foreground" });
-				c6221183.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "Close", });
+				c6221183.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty , new global::Microsoft.UI.Xaml.Data.Binding() { Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "resourceWrapper", typeof(object), global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_), Path = "Close", });
 				c6221183.CreationComplete();
 			}
 )

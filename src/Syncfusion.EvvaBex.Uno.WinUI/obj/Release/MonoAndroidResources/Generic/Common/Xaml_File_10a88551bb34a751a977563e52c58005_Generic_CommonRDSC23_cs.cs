@@ -31,7 +31,7 @@ owner.Children.Add(panel);
 return owner;
 }
 
-private static void AddRow(Panel panel, string labelPath, string valuePath)
+internal static void AddRow(Panel panel, string labelPath, string valuePath)
 {
 var row = new Grid();
 row.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1d, GridUnitType.Auto) });

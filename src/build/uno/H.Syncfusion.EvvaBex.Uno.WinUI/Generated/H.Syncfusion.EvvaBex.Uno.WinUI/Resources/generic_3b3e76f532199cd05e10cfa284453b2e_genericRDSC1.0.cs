@@ -17,13 +17,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c28, "NormalRectangle");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c28, bpp._NormalRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c28, "StrokeThickness");
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "CheckBoxCheckedStrokeThickness", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "CheckBoxCheckedStrokeThickness", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_9 = c28;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(bpp._component_9, nameScope);
 			}
 			internal void btt(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c29)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAltTransparentBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAltTransparentBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_10 = c29;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(bpp._component_10, nameScope);
 			}
@@ -45,8 +45,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				bpp.CheckedPointerOver = c32;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy
 				(
-					visualState: c32,
-					lazy: () =>
+					c32,
+					() =>
 					{
 						c32.Name = "CheckedPointerOver";
 						global::Microsoft.UI.Xaml.VisualState d = c32;
@@ -56,33 +56,33 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection i = h.KeyFrames;
 						var j = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						j.KeyTime = global::System.TimeSpan.FromTicks(0L);
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 o;
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)i).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(j, o = bqn ?? (bqn =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(btx))));
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 t;
-						g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(h, t = bqo ?? (bqo =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bty))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 o;
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)i).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(j, o = bqn ?? (bqn =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(btx))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 t;
+						g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(h, t = bqo ?? (bqo =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bty))));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection w = e.Children;
 						var x = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection y = x.KeyFrames;
 						var @as = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						@as.KeyTime = global::System.TimeSpan.FromTicks(0L);
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 cy;
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)y).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@as, cy = bqp ?? (bqp =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(btz))));
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 @if;
-						w.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(x, @if = bqq ?? (bqq =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bua))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 cy;
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)y).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@as, cy = bqp ?? (bqp =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(btz))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 @if;
+						w.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(x, @if = bqq ?? (bqq =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bua))));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @in = e.Children;
 						var @is = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 						{
 							To = 1.0
 						};
 						@is.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						@in.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@is, bqr ?? (bqr =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bub))));
+						@in.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@is, bqr ?? (bqr =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bub))));
 						d.Storyboard = e;
 					}
 				);
 			}
 			internal void btx(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c33)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c33, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAccentBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c33, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAccentBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_11 = c33;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(bpp._component_11, nameScope);
 			}
@@ -94,7 +94,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 			internal void btz(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c35)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c35, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightBaseHighBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c35, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightBaseHighBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_12 = c35;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(bpp._component_12, nameScope);
 			}
@@ -116,8 +116,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				bpp.CheckedPressed = c38;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy
 				(
-					visualState: c38,
-					lazy: () =>
+					c38,
+					() =>
 					{
 						c38.Name = "CheckedPressed";
 						global::Microsoft.UI.Xaml.VisualState d = c38;
@@ -127,39 +127,39 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection i = h.KeyFrames;
 						var j = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						j.KeyTime = global::System.TimeSpan.FromTicks(0L);
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 o;
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)i).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(j, o = bqt ?? (bqt =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bud))));
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 t;
-						g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(h, t = bqu ?? (bqu =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bue))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 o;
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)i).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(j, o = bqt ?? (bqt =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bud))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 t;
+						g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(h, t = bqu ?? (bqu =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bue))));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection w = e.Children;
 						var x = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection y = x.KeyFrames;
 						var @as = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						@as.KeyTime = global::System.TimeSpan.FromTicks(0L);
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 cy;
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)y).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@as, cy = bqv ?? (bqv =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(buf))));
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 @if;
-						w.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(x, @if = bqw ?? (bqw =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bug))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 cy;
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)y).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@as, cy = bqv ?? (bqv =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(buf))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 @if;
+						w.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(x, @if = bqw ?? (bqw =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bug))));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @in = e.Children;
 						var @is = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 						@is.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9 @or;
-						@in.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@is, @or = bqx ?? (bqx =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(buh))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9 @or;
+						@in.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@is, @or = bqx ?? (bqx =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(buh))));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection sa = e.Children;
 						var sb = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 						{
 							To = 1.0
 						};
 						sb.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9 up;
-						sa.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(sb, up = bqy ?? (bqy =  new global::Syncfusion.EvvaBex.Uno.__Resources._generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bui))));
+						global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9 up;
+						sa.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(sb, up = bqy ?? (bqy =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bui))));
 						d.Storyboard = e;
 					}
 				);
 			}
 			internal void bud(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c39)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c39, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightBaseMediumBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c39, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightBaseMediumBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_13 = c39;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(bpp._component_13, nameScope);
 			}
@@ -171,7 +171,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 			internal void buf(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c41)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c41, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightTransparentBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c41, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightTransparentBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_14 = c41;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(bpp._component_14, nameScope);
 			}
@@ -186,7 +186,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c43, "NormalRectangle");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c43, bpp._NormalRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c43, "StrokeThickness");
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c43, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "CheckBoxCheckedStrokeThickness", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c43, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "CheckBoxCheckedStrokeThickness", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_15 = c43;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(bpp._component_15, nameScope);
 			}
