@@ -295,7 +295,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 
 	public partial class ToggleButton : ButtonBase
 	{
-		public bool? IsChecked { get; set; } = false;
+		public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
 	}
 
 	public partial class Thumb : Control { }

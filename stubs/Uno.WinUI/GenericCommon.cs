@@ -28,3 +28,11 @@ namespace Microsoft.UI.Xaml.Controls
 		public bool AcceptsReturn { get; set; }
 	}
 }
+
+namespace Microsoft.UI.Xaml.Controls.Primitives
+{
+	public partial class ToggleButton
+	{
+		public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register(nameof(IsChecked), typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false));
+	}
+}

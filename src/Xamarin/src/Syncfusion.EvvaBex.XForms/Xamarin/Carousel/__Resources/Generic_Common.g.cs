@@ -34,7 +34,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			return border;
 		}
 
-		private static void AddValueRow(Grid grid, int row, string path)
+		internal static void AddValueRow(Grid grid, int row, string path)
 		{
 			var caption = new TextBlock { FontSize = 15 };
 			caption.SetBinding(TextBlock.TextProperty, new Binding
@@ -64,7 +64,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			grid.Children.Add(cell);
 		}
 
-		private static void ApplyThemeResource(DependencyObject target, DependencyProperty property, string key)
+		internal static void ApplyThemeResource(DependencyObject target, DependencyProperty property, string key)
 		{
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(target, property, key, isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_);
 		}
