@@ -32,7 +32,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                     {
                         nameScope.RegisterName(@"Background", _fce_c12);
                         Background = _fce_c12;
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c12, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_5459bd086e05664a2bb2b82139204924cfca427b59dd7b122f2ec43655e6e6bf04ResourceDictionary0>.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c12, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
                         _component_0 = _fce_c12;
                         _fce_c12.CreationComplete();
                     })
@@ -118,8 +118,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                     }, _fce_c14 =>
                     {
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_fce_c14, (int)0);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c14, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_e8ee7d8c26b1a08e1adce749d075a659e260ed0f753490fd5c3c25686d2f7a01ResourceDictionary0>.Instance.__ParseContext_);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c14, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_e8ee7d8c26b1a08e1adce749d075a659e260ed0f753490fd5c3c25686d2f7a01ResourceDictionary0>.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c14, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c14, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
                         _component_0 = _fce_c14;
                         _fce_c14.CreationComplete();
                     }),
@@ -135,7 +135,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                     }, _fce_c15 =>
                     {
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_fce_c15, (int)1);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c15, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_e8ee7d8c26b1a08e1adce749d075a659e260ed0f753490fd5c3c25686d2f7a01ResourceDictionary0>.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c15, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
                         _component_1 = _fce_c15;
                         _fce_c15.CreationComplete();
                     })
@@ -225,8 +225,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                     }, _fce_c17 =>
                     {
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_fce_c17, (int)0);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c17, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_8ecb47b2ee57fd6f341d3c35c366d62f5fd51005c87e4c5ebbbe1c8befe3e1cfResourceDictionary0>.Instance.__ParseContext_);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c17, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_8ecb47b2ee57fd6f341d3c35c366d62f5fd51005c87e4c5ebbbe1c8befe3e1cfResourceDictionary0>.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c17, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c17, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
                         _component_0 = _fce_c17;
                         _fce_c17.CreationComplete();
                     }),
@@ -242,7 +242,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                     }, _fce_c18 =>
                     {
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_fce_c18, (int)1);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c18, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_8ecb47b2ee57fd6f341d3c35c366d62f5fd51005c87e4c5ebbbe1c8befe3e1cfResourceDictionary0>.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c18, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
                         _component_1 = _fce_c18;
                         _fce_c18.CreationComplete();
                     })
@@ -331,8 +331,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                     }, _fce_c20 =>
                     {
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_fce_c20, (int)0);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c20, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_390b475b253db3abff7b57fa5f754dcd4f9261b5d1569bd11c3aa32cc8e10848ResourceDictionary0>.Instance.__ParseContext_);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c20, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_390b475b253db3abff7b57fa5f754dcd4f9261b5d1569bd11c3aa32cc8e10848ResourceDictionary0>.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c20, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c20, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
                         _component_0 = _fce_c20;
                         _fce_c20.CreationComplete();
                     }),
@@ -349,7 +349,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                     }, _fce_c21 =>
                     {
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(_fce_c21, (int)1);
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c21, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton<_ChartAxis_ce7e9b388774a58eddde892c8d539fc4_390b475b253db3abff7b57fa5f754dcd4f9261b5d1569bd11c3aa32cc8e10848ResourceDictionary0>.Instance.__ParseContext_);
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_fce_c21, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
                         _component_1 = _fce_c21;
                         _fce_c21.CreationComplete();
                     })

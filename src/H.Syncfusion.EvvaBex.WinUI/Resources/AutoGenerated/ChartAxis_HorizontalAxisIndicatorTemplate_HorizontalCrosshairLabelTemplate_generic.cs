@@ -19,7 +19,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}, (c292)=>{
 						nameScope.RegisterName("Background", c292);
 						Background = c292;
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c292, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c292, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 						_component_0 = c292;
 						c292.CreationComplete();
 					}

@@ -19,8 +19,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						IsParsing = true,
 					}, (c290)=>{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c290, 0);
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c290, global::Microsoft.UI.Xaml.Shapes.Path.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c290, global::Microsoft.UI.Xaml.Shapes.Path.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c290, global::Microsoft.UI.Xaml.Shapes.Path.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c290, global::Microsoft.UI.Xaml.Shapes.Path.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 						_component_0 = c290;
 						c290.CreationComplete();
 					}
@@ -36,7 +36,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						IsParsing = true,
 					}, (c291)=>{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c291, 1);
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c291, global::Microsoft.UI.Xaml.Shapes.Path.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c291, global::Microsoft.UI.Xaml.Shapes.Path.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 						_component_1 = c291;
 						c291.CreationComplete();
 					}

@@ -1,4 +1,4 @@
-namespace Syncfusion.EvvaBex.Uno
+namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal static class ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions
 	{

@@ -222,10 +222,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			get => (Microsoft.UI.Xaml.VisualStateGroup)_StyleModeSubject.ElementInstance;
 			set => _StyleModeSubject.ElementInstance = value;
 		}
-		Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isOwnedByXamlManager: true);
-		Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isOwnedByXamlManager: true);
-		Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isOwnedByXamlManager: true);
-		Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isOwnedByXamlManager: true);
+		Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
+		Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 		Microsoft.UI.Xaml.Data.ElementNameSubject _headerContentSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject();
 		Microsoft.UI.Xaml.Data.ElementNameSubject _axisMultiLevelLabelsPanelsSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject();
 		Microsoft.UI.Xaml.Data.ElementNameSubject _axisLabelsPanelSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject();

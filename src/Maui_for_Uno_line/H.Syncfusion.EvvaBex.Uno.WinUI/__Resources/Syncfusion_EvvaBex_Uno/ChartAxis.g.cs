@@ -384,7 +384,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 								nameScope.RegisterName(@"Background", c10);
 								Background = c10;
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton<global::Syncfusion.EvvaBex.Uno.ChartAxis>.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 									_component_0 = c10;
 									c10.CreationComplete();
 								}
@@ -435,7 +435,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			set => RootSubject.ElementInstance = value;
 		}
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isEventSourceLocalReference: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 		private global::Microsoft.UI.Xaml.Data.ElementNameSubject BackgroundSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 		private global::Microsoft.UI.Xaml.Data.ElementNameSubject RootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 	}

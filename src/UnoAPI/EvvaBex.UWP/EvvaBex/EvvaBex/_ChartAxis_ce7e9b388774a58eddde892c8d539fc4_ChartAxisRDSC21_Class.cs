@@ -18,7 +18,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 			var nameScope = new NameScope();
 			var resourceResolver = global::Uno.UI.ResourceResolverSingleton.Instance;
-			var parseContext = global::GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_;
+			var parseContext = GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_;
 
 			T Named<T>(T element) where T : FrameworkElement
 			{

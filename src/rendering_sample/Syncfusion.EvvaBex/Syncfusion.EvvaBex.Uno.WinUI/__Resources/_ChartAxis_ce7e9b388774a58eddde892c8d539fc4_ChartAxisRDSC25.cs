@@ -38,8 +38,8 @@ rootGrid.Children.Add(new global::Microsoft.UI.Xaml.Shapes.Path()
 					}
 					.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply((circlePath) => { global::Microsoft.UI.Xaml.Controls.Grid.SetRow(circlePath, 0);
 // Source line: 6
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(circlePath, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton<ResourceDictionary?>.Instance.__ParseContext_);
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(circlePath, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton<ResourceDictionary?>.Instance.__ParseContext_);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(circlePath, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(circlePath, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 __that._component_0 = (Microsoft.UI.Xaml.Shapes.Path)(circlePath);
 circlePath.CreationComplete();
 })
@@ -57,7 +57,7 @@ rootGrid.Children.Add(new global::Microsoft.UI.Xaml.Shapes.Path()
 ,UseLayoutRounding= false						}
 					.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply((arrowPath) => { global::Microsoft.UI.Xaml.Controls.Grid.SetRow(arrowPath, 1);
 // Source line: 12
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrowPath, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton<ResourceDictionary?>.Instance.__ParseContext_);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrowPath, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 __that._component_1 = (Microsoft.UI.Xaml.Shapes.Path)(arrowPath);
 arrowPath.CreationComplete();
 })
@@ -99,7 +99,7 @@ return __rootInstance;
 			}
 		}
 		 private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder =
-			new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLightweightStyles: true);
+			new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 		private global::Microsoft.UI.Xaml.Shapes.Path _component_1
 		{
 			get
@@ -112,7 +112,7 @@ return __rootInstance;
 			}
 		}
 		 private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder =
-			new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLightweightStyles: true);
+			new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 		private global::Microsoft.UI.Xaml.Controls.Grid Root
 		{
 			get

@@ -15,18 +15,18 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
 			{
 				IsParsing = true,
 				HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 				VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
-				Child = global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartCartesianAxisPanel()
+				Child = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartCartesianAxisPanel()
 				{
 					IsParsing = true,
 					Name = "axisPanel",
 					Children =
 					{
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl()
 						{
 							IsParsing = true,
 							Name = "headerContent",
@@ -40,7 +40,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisMultiLevelLabelsPanels"
@@ -51,7 +51,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisLabelsPanel"
@@ -62,7 +62,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisElementPanel"
@@ -98,8 +98,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					nameScope.Owner = __depObject;
 				}
 
-				__depObject
-					.AddObjectReference(this);
+				global::Uno.UI.FrameworkElementHelper
+					.AddObjectReference(__depObject, this);
 			}
 
 			return __rootInstance;
@@ -178,18 +178,18 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
 			{
 				IsParsing = true,
 				HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 				VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
-				Child = global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartCartesianAxisPanel()
+				Child = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartCartesianAxisPanel()
 				{
 					IsParsing = true,
 					Name = "axisPanel",
 					Children =
 					{
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl()
 						{
 							IsParsing = true,
 							Name = "headerContent",
@@ -203,7 +203,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisMultiLevelLabelsPanels"
@@ -214,7 +214,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisLabelsPanel"
@@ -225,7 +225,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisElementPanel"
@@ -261,8 +261,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					nameScope.Owner = __depObject;
 				}
 
-				__depObject
-					.AddObjectReference(this);
+				global::Uno.UI.FrameworkElementHelper
+					.AddObjectReference(__depObject, this);
 			}
 
 			return __rootInstance;
@@ -341,18 +341,18 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
-			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
+			var __rootInstance = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
 			{
 				IsParsing = true,
 				HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 				VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
-				Child = global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartCartesianAxisPanel()
+				Child = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartCartesianAxisPanel()
 				{
 					IsParsing = true,
 					Name = "axisPanel",
 					Children =
 					{
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl()
 						{
 							IsParsing = true,
 							Name = "headerContent",
@@ -366,7 +366,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisMultiLevelLabelsPanels"
@@ -377,7 +377,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisLabelsPanel"
@@ -388,7 +388,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							;
 						}
 ),
-						global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
+						global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Microsoft.UI.Xaml.Controls.Canvas()
 						{
 							IsParsing = true,
 							Name = "axisElementPanel"
@@ -424,8 +424,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					nameScope.Owner = __depObject;
 				}
 
-				__depObject
-					.AddObjectReference(this);
+				global::Uno.UI.FrameworkElementHelper
+					.AddObjectReference(__depObject, this);
 			}
 
 			return __rootInstance;

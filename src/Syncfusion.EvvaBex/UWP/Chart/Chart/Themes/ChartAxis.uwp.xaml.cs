@@ -26,8 +26,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				StrokeThickness = (double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(double), "3"),
 			}, (c23)=> {
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c23, 0);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "AppBarBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				this._component_0 = c23;
 				c23.CreationComplete();
 				return;
@@ -44,7 +44,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				UseLayoutRounding = (bool)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(bool), "False"),
 			}, (c24)=> {
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c24, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.__Resources.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Syncfusion.EvvaBex.Uno.GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				this._component_1 = c24;
 				c24.CreationComplete();
 				return;
@@ -88,7 +88,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 		}
 
-		private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStatic: true);
+		private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 		private global::Microsoft.UI.Xaml.Shapes.Path _component_1
 		{
 			get
@@ -102,7 +102,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 		}
 
-		private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStatic: true);
+		private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
 		private global::Microsoft.UI.Xaml.Controls.Grid Root
 		{
 			get

@@ -305,7 +305,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							{
 								nameScope.RegisterName("Background", _41);
 								this.Background = _41;
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_41, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, isDynamicResource:false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_41, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "ApplicationForegroundThemeBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 								this._component_0 = _41;
 								_41.CreationComplete();
 							}
@@ -342,7 +342,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
                 _component_0_Holder.Instance = value;
             }
         }
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(useWeakReference: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
         private global::Microsoft.UI.Xaml.Shapes.Rectangle Background
         {
             get { return (global::Microsoft.UI.Xaml.Shapes.Rectangle)_BackgroundSubject.ElementInstance; }
