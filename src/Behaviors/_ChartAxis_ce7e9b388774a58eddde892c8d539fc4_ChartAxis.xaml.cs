@@ -38,8 +38,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalHand1KeyFrame.Value = (System.Double) 0;
 					horizontalHand1KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalHand1KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalHand1KeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Apply = this.ash;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1NewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Apply = this.ash;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1NewApply;
 					if (horizontalHand1Apply == null)
 					{
 						this.ash = horizontalHand1NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -51,7 +51,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						horizontalHand1Apply = horizontalHand1NewApply;
 					}
-					horizontalHand1Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand1Animation, horizontalHand1Apply));
+					horizontalHand1Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand1Animation, horizontalHand1Apply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection horizontalHand2Timelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalHand2Animation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalHand2KeyFrames = horizontalHand2Animation.KeyFrames;
@@ -60,8 +60,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalHand2KeyFrame.Value = (System.Double) 0;
 					horizontalHand2KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalHand2KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalHand2KeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Apply = this.asi;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2NewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Apply = this.asi;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2NewApply;
 					if (horizontalHand2Apply == null)
 					{
 						this.asi = horizontalHand2NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -73,7 +73,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						horizontalHand2Apply = horizontalHand2NewApply;
 					}
-					horizontalHand2Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand2Animation, horizontalHand2Apply));
+					horizontalHand2Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand2Animation, horizontalHand2Apply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection verticalHand1Timelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalHand1Animation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalHand1KeyFrames = verticalHand1Animation.KeyFrames;
@@ -82,8 +82,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalHand1KeyFrame.Value = (System.Double) 0;
 					verticalHand1KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalHand1KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalHand1KeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Apply = this.asj;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1NewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Apply = this.asj;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1NewApply;
 					if (verticalHand1Apply == null)
 					{
 						this.asj = verticalHand1NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -95,7 +95,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						verticalHand1Apply = verticalHand1NewApply;
 					}
-					verticalHand1Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand1Animation, verticalHand1Apply));
+					verticalHand1Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand1Animation, verticalHand1Apply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection verticalHand2Timelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalHand2Animation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalHand2KeyFrames = verticalHand2Animation.KeyFrames;
@@ -104,8 +104,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalHand2KeyFrame.Value = (System.Double) 0;
 					verticalHand2KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalHand2KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalHand2KeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Apply = this.ask;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2NewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Apply = this.ask;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2NewApply;
 					if (verticalHand2Apply == null)
 					{
 						this.ask = verticalHand2NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -117,7 +117,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						verticalHand2Apply = verticalHand2NewApply;
 					}
-					verticalHand2Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand2Animation, verticalHand2Apply));
+					verticalHand2Timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand2Animation, verticalHand2Apply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection verticalTranslateXTimelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalTranslateXAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalTranslateXKeyFrames = verticalTranslateXAnimation.KeyFrames;
@@ -126,8 +126,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalTranslateXKeyFrame.Value = (System.Double) 0;
 					verticalTranslateXKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalTranslateXKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalTranslateXKeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXApply = this.asl;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXNewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXApply = this.asl;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXNewApply;
 					if (verticalTranslateXApply == null)
 					{
 						this.asl = verticalTranslateXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -139,7 +139,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						verticalTranslateXApply = verticalTranslateXNewApply;
 					}
-					verticalTranslateXTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateXAnimation, verticalTranslateXApply));
+					verticalTranslateXTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateXAnimation, verticalTranslateXApply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection verticalTranslateYTimelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalTranslateYAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalTranslateYKeyFrames = verticalTranslateYAnimation.KeyFrames;
@@ -148,8 +148,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalTranslateYKeyFrame.Value = (System.Double) 0;
 					verticalTranslateYKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalTranslateYKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalTranslateYKeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYApply = this.asm;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYNewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYApply = this.asm;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYNewApply;
 					if (verticalTranslateYApply == null)
 					{
 						this.asm = verticalTranslateYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -161,7 +161,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						verticalTranslateYApply = verticalTranslateYNewApply;
 					}
-					verticalTranslateYTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateYAnimation, verticalTranslateYApply));
+					verticalTranslateYTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateYAnimation, verticalTranslateYApply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection verticalScaleXTimelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalScaleXAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalScaleXKeyFrames = verticalScaleXAnimation.KeyFrames;
@@ -170,8 +170,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalScaleXKeyFrame.Value = (System.Double) 1;
 					verticalScaleXKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalScaleXKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalScaleXKeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXApply = this.asn;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXNewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXApply = this.asn;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXNewApply;
 					if (verticalScaleXApply == null)
 					{
 						this.asn = verticalScaleXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -183,7 +183,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						verticalScaleXApply = verticalScaleXNewApply;
 					}
-					verticalScaleXTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalScaleXAnimation, verticalScaleXApply));
+					verticalScaleXTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalScaleXAnimation, verticalScaleXApply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection horizontalTranslateXTimelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalTranslateXAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalTranslateXKeyFrames = horizontalTranslateXAnimation.KeyFrames;
@@ -192,8 +192,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalTranslateXKeyFrame.Value = (System.Double) 0;
 					horizontalTranslateXKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalTranslateXKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalTranslateXKeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXApply = this.aso;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXNewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXApply = this.aso;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXNewApply;
 					if (horizontalTranslateXApply == null)
 					{
 						this.aso = horizontalTranslateXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -205,7 +205,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						horizontalTranslateXApply = horizontalTranslateXNewApply;
 					}
-					horizontalTranslateXTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateXAnimation, horizontalTranslateXApply));
+					horizontalTranslateXTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateXAnimation, horizontalTranslateXApply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection horizontalTranslateYTimelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalTranslateYAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalTranslateYKeyFrames = horizontalTranslateYAnimation.KeyFrames;
@@ -214,8 +214,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalTranslateYKeyFrame.Value = (System.Double) 0;
 					horizontalTranslateYKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalTranslateYKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalTranslateYKeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYApply = this.asp;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYNewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYApply = this.asp;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYNewApply;
 					if (horizontalTranslateYApply == null)
 					{
 						this.asp = horizontalTranslateYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -227,7 +227,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						horizontalTranslateYApply = horizontalTranslateYNewApply;
 					}
-					horizontalTranslateYTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateYAnimation, horizontalTranslateYApply));
+					horizontalTranslateYTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateYAnimation, horizontalTranslateYApply));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection horizontalScaleYTimelines = storyboard.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalScaleYAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalScaleYKeyFrames = horizontalScaleYAnimation.KeyFrames;
@@ -236,8 +236,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalScaleYKeyFrame.Value = (System.Double) 1;
 					horizontalScaleYKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalScaleYKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalScaleYKeyFrame);
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYApply = this.asq;
-					global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYNewApply;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYApply = this.asq;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYNewApply;
 					if (horizontalScaleYApply == null)
 					{
 						this.asq = horizontalScaleYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
@@ -249,7 +249,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						;
 						horizontalScaleYApply = horizontalScaleYNewApply;
 					}
-					horizontalScaleYTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalScaleYAnimation, horizontalScaleYApply));
+					horizontalScaleYTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalScaleYAnimation, horizontalScaleYApply));
 					state.Storyboard = (global::Microsoft.UI.Xaml.Media.Animation.Storyboard) storyboard;
 				}
 				));

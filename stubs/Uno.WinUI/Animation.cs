@@ -67,7 +67,7 @@ namespace Microsoft.UI.Xaml.Media.Animation
 		public KeyTime KeyTime { get; set; }
 	}
 
-	public sealed partial class DoubleKeyFrameCollection : List<DoubleKeyFrame> { }
+	public sealed partial class DoubleKeyFrameCollection : DependencyObjectCollection<DoubleKeyFrame> { }
 
 	public sealed partial class EasingDoubleKeyFrame : DoubleKeyFrame
 	{

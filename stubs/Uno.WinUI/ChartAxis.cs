@@ -17,3 +17,8 @@ namespace Microsoft.UI.Xaml.Media
 		}
 	}
 }
+
+namespace Windows.Foundation
+{
+	public delegate void TypedEventHandler<TSender, TResult>(TSender sender, TResult args);
+}

@@ -134,7 +134,7 @@ namespace Microsoft.UI.Xaml
 		public double ActualWidth => double.IsNaN(Width) ? 0 : Width;
 		public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
 
-		public event EventHandler<object> Loading;
+		public event global::Windows.Foundation.TypedEventHandler<FrameworkElement, object> Loading;
 
 		/// <summary>Raises Loading, as the host does when the element enters the visual tree.</summary>
 		public void RaiseLoading() => Loading?.Invoke(this, null);

@@ -5,6 +5,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_88)
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			var __that = new bw { nameScope = nameScope, arj = this };
 			global::Microsoft.UI.Xaml.Controls.Grid ctx_400_1 = default;
 			ctx_400_1 = new global::Microsoft.UI.Xaml.Controls.Grid()
 			{
@@ -65,7 +66,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n401_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalSmallDecrease));
 					c306.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
 					{
 						IsParsing = true,
@@ -74,7 +75,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n405_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalLargeDecrease));
 					c306.Children.Add(new global::Microsoft.UI.Xaml.Controls.Canvas()
 					{
 						IsParsing = true,
@@ -86,7 +87,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							Name = @"HorizontalNearHandContent",
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n409_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalNearHandContent));
 						c308.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
 						{
 							IsParsing = true,
@@ -106,11 +107,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								},
 							},
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n413_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalThumbHand1));
 					}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(c308 =>
 					{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c308, 2);
-						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c308, 1.0);
+						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c308, 1);
 						c308.CreationComplete();
 					}));
 					c306.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
@@ -121,7 +122,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						MinWidth = (0.0),
 						RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5),
 						RenderTransform = new global::Microsoft.UI.Xaml.Media.CompositeTransform(),
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n416_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalThumb));
 					c306.Children.Add(new global::Microsoft.UI.Xaml.Controls.Canvas()
 					{
 						IsParsing = true,
@@ -133,7 +134,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							Name = @"HorizontalFarHandContent",
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n420_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalFarHandContent));
 						c313.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
 						{
 							IsParsing = true,
@@ -153,11 +154,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								},
 							},
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n424_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalThumbHand2));
 					}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(c313 =>
 					{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c313, 4);
-						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c313, 1.0);
+						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c313, 1);
 						c313.CreationComplete();
 					}));
 					c306.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
@@ -167,7 +168,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n428_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalLargeIncrease));
 					c306.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
 					{
 						IsParsing = true,
@@ -177,8 +178,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n432_Loading));
-				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_HorizontalRoot_Apply));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ati));
+				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atj));
 				c305.Children.Add(new global::Microsoft.UI.Xaml.Controls.Grid()
 				{
 					IsParsing = true,
@@ -231,7 +232,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n437_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atk));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
 					{
 						IsParsing = true,
@@ -240,7 +241,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n441_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atl));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Canvas()
 					{
 						IsParsing = true,
@@ -259,7 +260,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c327.CreationComplete();
 							}),
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n445_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atm));
 						c332.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
 						{
 							IsParsing = true,
@@ -283,11 +284,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								},
 							},
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n451_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atn));
 					}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(c332 =>
 					{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c332, 4);
-						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c332, 1.0);
+						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c332, 1);
 						c332.CreationComplete();
 					}));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
@@ -298,7 +299,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						MinHeight = (0.0),
 						RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5),
 						RenderTransform = new global::Microsoft.UI.Xaml.Media.CompositeTransform(),
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n454_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ato));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Canvas()
 					{
 						IsParsing = true,
@@ -317,7 +318,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c334.CreationComplete();
 							}),
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n458_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atp));
 						c339.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
 						{
 							IsParsing = true,
@@ -341,11 +342,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								},
 							},
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n462_Loading));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atq));
 					}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(c339 =>
 					{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c339, 2);
-						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c339, 1.0);
+						global::Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c339, 1);
 						c339.CreationComplete();
 					}));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
@@ -356,7 +357,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						IsTabStop = false,
 						
 						Opacity = (0.0),
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n466_Loading));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atr));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
 					{
 						IsParsing = true,
@@ -366,12 +367,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_n470_Loading));
-				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_VerticalRoot_Apply));
-			}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ctx_400_1_Root_Apply);
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ats));
+				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.att));
+			}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atu);
 			if ((ctx_400_1 as global::Microsoft.UI.Xaml.FrameworkElement) is global::Microsoft.UI.Xaml.FrameworkElement element_rootInstance)
 			{
-				element_rootInstance.Loading += ctx_400_1_Root_Loading;
+				element_rootInstance.Loading += __that.avl;
 			}
 			if (ctx_400_1 is global::Microsoft.UI.Xaml.DependencyObject dependencyObject_rootInstance)
 			{

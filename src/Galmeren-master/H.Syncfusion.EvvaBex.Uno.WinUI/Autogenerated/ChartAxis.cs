@@ -28,14 +28,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8 
 	{
-		private sealed partial class TemplateScope
+		private sealed partial class al
 		{
 			internal void ApplyHorizontalLargeIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c49)
 			{
 				nameScope.RegisterName("HorizontalLargeIncrease", c49);
 				aes.HorizontalLargeIncrease = c49;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c49, 5);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c49, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c49, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				aes._component_4 = c49;
 
 				c49.CreationComplete();
@@ -86,7 +86,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				nameScope.RegisterName("VerticalLargeDecrease", c61);
 				aes.VerticalLargeDecrease = c61;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c61, 5);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				aes._component_5 = c61;
 
 				c61.CreationComplete();
@@ -104,7 +104,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			{
 				nameScope.RegisterName("VerticalThumbHand1", c66);
 				aes.VerticalThumbHand1 = c66;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c66, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalNearThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c66, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalNearThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				aes._component_6 = c66;
 
 				c66.CreationComplete();
@@ -115,7 +115,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				nameScope.RegisterName("VerticalThumb", c68);
 				aes.VerticalThumb = c68;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c68, 3);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c68, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c68, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				aes._component_7 = c68;
 
 				c68.CreationComplete();
@@ -133,7 +133,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			{
 				nameScope.RegisterName("VerticalThumbHand2", c73);
 				aes.VerticalThumbHand2 = c73;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c73, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalFarThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c73, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalFarThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				aes._component_8 = c73;
 
 				c73.CreationComplete();
@@ -144,7 +144,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				nameScope.RegisterName("VerticalLargeIncrease", c75);
 				aes.VerticalLargeIncrease = c75;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c75, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c75, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c75, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
 				aes._component_9 = c75;
 
 				c75.CreationComplete();

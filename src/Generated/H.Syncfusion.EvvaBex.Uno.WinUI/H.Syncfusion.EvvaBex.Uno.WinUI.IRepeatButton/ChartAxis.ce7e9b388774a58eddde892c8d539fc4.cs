@@ -211,6 +211,123 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				nameScope.RegisterName("CommonStates", c348);
 				arj.CommonStates = c348;
 			}
+
+			internal void avd(global::Microsoft.UI.Xaml.VisualState visualState)
+			{
+				nameScope.RegisterName((@"OnExit"), visualState);
+				arj.OnExit = visualState;
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
+				{
+					visualState.@Name = (@"OnExit");
+					var @that = visualState;
+					var st0 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard(){};
+					var @__that = st0;
+					var tc1 = @__that.Children;
+					var da2 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf8 = da2.KeyFrames;
+					var ed9 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed9.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed9.@Value = 0;
+					ed9.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf8.Add(ed9);
+					var c151 = this.ass ?? (this.ass = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, arj.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da2, c151)); ;
+					var da3 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf10 = da3.KeyFrames;
+					var ed11 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed11.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed11.@Value = 0;
+					ed11.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf10.Add(ed11);
+					var c153 = this.ast ?? (this.ast = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, arj.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da3, c153)); ;
+					var da4 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf12 = da4.KeyFrames;
+					var ed13 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed13.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed13.@Value = 1;
+					ed13.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf12.Add(ed13);
+					var c155 = this.asu ?? (this.asu = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, arj.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da4, c155)); ;
+					var da5 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf14 = da5.KeyFrames;
+					var ed15 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed15.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed15.@Value = 0;
+					ed15.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf14.Add(ed15);
+					var c157 = this.asv ?? (this.asv = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, arj.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da5, c157)); ;
+					var da6 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf16 = da6.KeyFrames;
+					var ed17 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed17.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed17.@Value = 0;
+					ed17.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf16.Add(ed17);
+					var c159 = this.asw ?? (this.asw = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, arj.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da6, c159)); ;
+					var da7 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames(){};
+					var kf18 = da7.KeyFrames;
+					var ed19 = new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame(){};
+					ed19.@KeyTime = System.TimeSpan.FromTicks(3000000L);
+					ed19.@Value = 1;
+					ed19.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
+					kf18.Add(ed19);
+					var c161 = this.asx ?? (this.asx = self =>
+					{
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, arj.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)"));
+					});
+					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da7, c161)); ;
+					@that.@Storyboard = @__that;
+				});
+			}
+			internal void avk(global::Microsoft.UI.Xaml.VisualStateGroup visualStateGroup)
+			{
+				nameScope.RegisterName((@"TouchMode"), visualStateGroup);
+				arj.TouchMode = visualStateGroup;
+			}
+			internal void avl(global::Microsoft.UI.Xaml.FrameworkElement sender, object args)
+			{
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_0);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_1);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_2);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_3);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_5);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_6);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_7);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_8);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_9);
+			}
 		}
 	}
 }

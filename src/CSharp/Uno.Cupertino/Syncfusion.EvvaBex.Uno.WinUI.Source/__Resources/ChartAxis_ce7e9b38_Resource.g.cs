@@ -6,6 +6,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_66)
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			var __that = new al { nameScope = nameScope, aes = this };
 			var __rootInstance = default(global::Microsoft.UI.Xaml.UIElement);
 
 			Microsoft.UI.Xaml.Controls.Grid __Grid_216 = default(Microsoft.UI.Xaml.Controls.Grid);
@@ -52,13 +53,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Grid_219.Children.Add(__Line_246);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_247 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalSmallDecrease", MinWidth = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalSmallDecrease", MinWidth = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, __that.ApplyHorizontalSmallDecrease
 				)
 				;
 			__Grid_219.Children.Add(__RepeatButton_247);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_248 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalLargeDecrease", Width = 0d, Interval = 50, IsTabStop = false }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalLargeDecrease", Width = 0d, Interval = 50, IsTabStop = false }, __that.ApplyHorizontalLargeDecrease
 				)
 				;
 			__Grid_219.Children.Add(__RepeatButton_248);
@@ -68,7 +69,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c35.CreationComplete();
 				return;
 			}
-			)}, OnContentControlLoaded
+			)}, __that.ApplyHorizontalNearHandContent
 			)
 			;
 			__Canvas_249.Children.Add(__ContentControl_256);
@@ -95,13 +96,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Thumb_257.RenderTransform = __TransformGroup_258;
 			Microsoft.UI.Xaml.Controls.Primitives.Thumb
 				__Thumb_257_Resolved =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_257, OnThumbLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_257, __that.ApplyHorizontalThumbHand1
 			)
 			;
 			__Canvas_249.Children.Add(__Thumb_257_Resolved);
 			Microsoft.UI.Xaml.Controls.Canvas __Canvas_249_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Canvas_249, c36 => {
 				Microsoft.UI.Xaml.Controls.Grid.SetColumn(c36, 2);
-				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c36, 1d);
+				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c36, 1);
 				c36.CreationComplete();
 				return;
 			}
@@ -115,7 +116,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Thumb_261.RenderTransformOrigin = new Windows.Foundation.Point(0.5, 0.5);
 			Microsoft.UI.Xaml.Media.CompositeTransform __Thumb_261_RenderTransform = new Microsoft.UI.Xaml.Media.CompositeTransform();
 			__Thumb_261.RenderTransform = __Thumb_261_RenderTransform;
-			Microsoft.UI.Xaml.Controls.Primitives.Thumb __Thumb_261_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_261, OnThumbLoaded
+			Microsoft.UI.Xaml.Controls.Primitives.Thumb __Thumb_261_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_261, __that.ApplyHorizontalThumb
 			)
 			;
 			__Grid_219.Children.Add(__Thumb_261_Resolved);
@@ -125,7 +126,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c38.CreationComplete();
 				return;
 			}
-			)}, OnContentControlLoaded
+			)}, __that.ApplyHorizontalFarHandContent
 			)
 			;
 			__Canvas_262.Children.Add(__ContentControl_269);
@@ -152,13 +153,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Thumb_270.RenderTransform = __TransformGroup_271;
 			Microsoft.UI.Xaml.Controls.Primitives.Thumb
 				__Thumb_270_Resolved =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_270, OnThumbLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_270, __that.ApplyHorizontalThumbHand2
 			)
 			;
 			__Canvas_262.Children.Add(__Thumb_270_Resolved);
 			Microsoft.UI.Xaml.Controls.Canvas __Canvas_262_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Canvas_262, c39 => {
 				Microsoft.UI.Xaml.Controls.Grid.SetColumn(c39, 4);
-				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c39, 1d);
+				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c39, 1);
 				c39.CreationComplete();
 				return;
 			}
@@ -166,17 +167,17 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Grid_219.Children.Add(__Canvas_262_Resolved);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_274 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalLargeIncrease", Interval = 50, IsTabStop = false }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalLargeIncrease", Interval = 50, IsTabStop = false }, __that.ApplyHorizontalLargeIncrease
 				)
 				;
 			__Grid_219.Children.Add(__RepeatButton_274);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_275 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalSmallIncrease", MinWidth = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"HorizontalSmallIncrease", MinWidth = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, __that.ApplyHorizontalSmallIncrease
 				)
 				;
 			__Grid_219.Children.Add(__RepeatButton_275);
-			Microsoft.UI.Xaml.Controls.Grid __Grid_219_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Grid_219, OnGridLoaded
+			Microsoft.UI.Xaml.Controls.Grid __Grid_219_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Grid_219, __that.ApplyHorizontalRoot
 			)
 			;
 			__Grid_217_Children.Add(__Grid_219_Resolved);
@@ -215,13 +216,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Grid_276.Children.Add(__Line_301);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_302 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalSmallDecrease", MinHeight = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalSmallDecrease", MinHeight = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, __that.ApplyVerticalSmallDecrease
 				)
 				;
 			__Grid_276.Children.Add(__RepeatButton_302);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_303 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalLargeDecrease", Height = 0d, Interval = 50, IsTabStop = false }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalLargeDecrease", Height = 0d, Interval = 50, IsTabStop = false }, __that.ApplyVerticalLargeDecrease
 				)
 				;
 			__Grid_276.Children.Add(__RepeatButton_303);
@@ -231,7 +232,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c61.CreationComplete();
 				return;
 			}
-			)}, OnContentControlLoaded
+			)}, __that.ApplyVerticalNearHandContent
 			)
 			;
 			__Canvas_304.Children.Add(__ContentControl_311);
@@ -258,13 +259,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Thumb_312.RenderTransform = __TransformGroup_313;
 			Microsoft.UI.Xaml.Controls.Primitives.Thumb
 				__Thumb_312_Resolved =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_312, OnThumbLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_312, __that.ApplyVerticalThumbHand1
 			)
 			;
 			__Canvas_304.Children.Add(__Thumb_312_Resolved);
 			Microsoft.UI.Xaml.Controls.Canvas __Canvas_304_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Canvas_304, c62 => {
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(c62, 4);
-				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c62, 1d);
+				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c62, 1);
 				c62.CreationComplete();
 				return;
 			}
@@ -278,7 +279,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Thumb_316.RenderTransformOrigin = new Windows.Foundation.Point(0.5, 0.5);
 			Microsoft.UI.Xaml.Media.CompositeTransform __Thumb_316_RenderTransform = new Microsoft.UI.Xaml.Media.CompositeTransform();
 			__Thumb_316.RenderTransform = __Thumb_316_RenderTransform;
-			Microsoft.UI.Xaml.Controls.Primitives.Thumb __Thumb_316_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_316, OnThumbLoaded
+			Microsoft.UI.Xaml.Controls.Primitives.Thumb __Thumb_316_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_316, __that.ApplyVerticalThumb
 			)
 			;
 			__Grid_276.Children.Add(__Thumb_316_Resolved);
@@ -288,7 +289,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c65.CreationComplete();
 				return;
 			}
-			)}, OnContentControlLoaded
+			)}, __that.ApplyVerticalFarHandContent
 			)
 			;
 			__Canvas_317.Children.Add(__ContentControl_324);
@@ -315,13 +316,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Thumb_325.RenderTransform = __TransformGroup_326;
 			Microsoft.UI.Xaml.Controls.Primitives.Thumb
 				__Thumb_325_Resolved =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_325, OnThumbLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Thumb_325, __that.ApplyVerticalThumbHand2
 			)
 			;
 			__Canvas_317.Children.Add(__Thumb_325_Resolved);
 			Microsoft.UI.Xaml.Controls.Canvas __Canvas_317_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Canvas_317, c66 => {
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(c66, 2);
-				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c66, 1d);
+				Microsoft.UI.Xaml.Controls.Canvas.SetZIndex(c66, 1);
 				c66.CreationComplete();
 				return;
 			}
@@ -329,26 +330,26 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			__Grid_276.Children.Add(__Canvas_317_Resolved);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_329 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalLargeIncrease", Interval = 50, IsTabStop = false, Opacity = 0d }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalLargeIncrease", Interval = 50, IsTabStop = false, Opacity = 0d }, __that.ApplyVerticalLargeIncrease
 				)
 				;
 			__Grid_276.Children.Add(__RepeatButton_329);
 			Microsoft.UI.Xaml.Controls.Primitives.RepeatButton
 				__RepeatButton_330 =
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalSmallIncrease", MinHeight = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, OnRepeatButtonLoaded
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.Controls.Primitives.RepeatButton() { IsParsing = true, Name = @"VerticalSmallIncrease", MinHeight = 16d, Margin = new Microsoft.UI.Xaml.Thickness(1d), Interval = 50, IsTabStop = false }, __that.ApplyVerticalSmallIncrease
 				)
 				;
 			__Grid_276.Children.Add(__RepeatButton_330);
-			Microsoft.UI.Xaml.Controls.Grid __Grid_276_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Grid_276, OnGridLoaded
+			Microsoft.UI.Xaml.Controls.Grid __Grid_276_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Grid_276, __that.ApplyVerticalRoot
 			)
 			;
 			__Grid_217_Children.Add(__Grid_276_Resolved);
-			Microsoft.UI.Xaml.Controls.Grid __Grid_217_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Grid_217, OnGridLoaded
+			Microsoft.UI.Xaml.Controls.Grid __Grid_217_Resolved = global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__Grid_217, __that.ApplyRoot
 			)
 			;
 			if (__Grid_217_Resolved is Microsoft.UI.Xaml.FrameworkElement __rootElement)
 			{
-				__rootElement.Loading += OnRootLoading;
+				__rootElement.Loading += __that.aiu;
 			}
 			if (__Grid_217_Resolved is Microsoft.UI.Xaml.DependencyObject __rootObject)
 			{

@@ -153,5 +153,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			public global::Microsoft.UI.Xaml.VisualState c84;
 			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al aix;
 		}
+
+		private sealed partial class aq
+		{
+			public global::Microsoft.UI.Xaml.VisualState c149;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al ajd;
+		}
 	}
 }
