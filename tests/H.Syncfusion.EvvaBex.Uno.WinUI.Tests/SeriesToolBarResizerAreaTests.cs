@@ -77,9 +77,9 @@ public class SeriesToolBarResizerAreaTests
 	[Fact]
 	public void ResizerTemplateStylesItsEightThumbs()
 	{
-		Style round = new Style(typeof(Thumb)), square = new Style(typeof(Thumb));
-		global::Uno.UI.ResourceResolver.RegisterResourceDictionaryBySource("ms-appx:///Tests/ResizerThumbs.xaml", null,
-			() => new ResourceDictionary { ["Resizerroundthumbstyle"] = round, ["ThumbStyle1"] = square });
+		GlobalStaticResources.RegisterResourceDictionariesBySource();
+		var dictionary = global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///H.Syncfusion.EvvaBex.Uno.WinUI/Themes/Resizer.xaml");
+		Style round = (Style)dictionary["Resizerroundthumbstyle"], square = (Style)dictionary["ThumbStyle1"];
 		var root = Build("Resizer", "228dd08b1dd35e811fe4f39887fb0c16", 2);
 		Assert.Same(root, Part<Grid>(root, "mainGrid"));
 		var resizer = Part<Grid>(root, "horizontalResizer");
