@@ -4,7 +4,7 @@ using Microsoft.UI.Xaml.Media;
 
 namespace Syncfusion.UI.Xaml.Charts
 {
-	public class ChartAxis : Control
+	public partial class ChartAxis : Control
 	{
 		public static readonly DependencyProperty AxisLineStyleProperty = DependencyProperty.Register(nameof(AxisLineStyle), typeof(Style), typeof(ChartAxis), null);
 		public static readonly DependencyProperty MajorTickLineStyleProperty = DependencyProperty.Register(nameof(MajorTickLineStyle), typeof(Style), typeof(ChartAxis), null);
@@ -39,7 +39,7 @@ namespace Syncfusion.UI.Xaml.Charts
 		public Brush LabelBorderBrush { get => (Brush)GetValue(LabelBorderBrushProperty); set => SetValue(LabelBorderBrushProperty, value); }
 	}
 
-	public class CategoryAxis : ChartAxisBase2D
+	public partial class CategoryAxis : ChartAxisBase2D
 	{
 	}
 
@@ -51,7 +51,7 @@ namespace Syncfusion.UI.Xaml.Charts
 	{
 	}
 
-	public class LogarithmicAxis : ChartAxisBase2D
+	public partial class LogarithmicAxis : ChartAxisBase2D
 	{
 	}
 

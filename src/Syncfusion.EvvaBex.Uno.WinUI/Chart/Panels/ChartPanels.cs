@@ -9,7 +9,7 @@ namespace Syncfusion.UI.Xaml.Charts
 	}
 
 	/// <summary>Hosts the series' adornment labels (part <c>adornmentPresenter</c> of each series template).</summary>
-	public class ChartAdornmentPresenter : Panel
+	public partial class ChartAdornmentPresenter : Panel
 	{
 	}
 
