@@ -2,6 +2,16 @@
 // (or a test) runs what was queued with RunPending, as the loop would on its next turn.
 using System;
 using System.Collections.Generic;
+using Microsoft.UI.Dispatching;
+
+namespace Microsoft.UI.Xaml
+{
+	public partial class DependencyObject
+	{
+		/// <summary>The queue of the thread the object was made on.</summary>
+		public DispatcherQueue DispatcherQueue { get; } = DispatcherQueue.GetForCurrentThread();
+	}
+}
 
 namespace Microsoft.UI.Dispatching
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
-using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
@@ -91,7 +90,7 @@ namespace Syncfusion.UI.Xaml.Charts
 			if (!isUpdateDispatched)
 			{
 				isUpdateDispatched = true;
-				DispatcherQueue.GetForCurrentThread().TryEnqueue(UpdateArea);
+				DispatcherQueue.TryEnqueue(UpdateArea);
 			}
 		}
 
