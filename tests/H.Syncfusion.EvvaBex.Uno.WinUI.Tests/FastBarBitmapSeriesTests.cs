@@ -154,11 +154,12 @@ public class FastBarBitmapSeriesTests
 		chart.SelectionBehaviour = new ChartSelectionBehavior();
 		var events = new List<ChartSelectionChangedEventArgs>();
 		chart.SelectionChanged += (_, e) => events.Add(e);
-		var series = Add(Blue);
-		series.SegmentSelectionBrush = Red;
+		var series = new FastBarBitmapSeries { ItemsSource = data, XBindingPath = "Region", YBindingPath = "Amount", Interior = Blue, SegmentSelectionBrush = Red };
+		chart.Series.Add(series);
+		series.SelectedIndex = 1;
+		Assert.Empty(events);
 		Pump();
 
-		series.SelectedIndex = 1;
 		var selected = Assert.Single(events);
 		Assert.True(selected.IsSelected);
 		Assert.Equal((1, -1), (selected.SelectedIndex, selected.PreviousSelectedIndex));

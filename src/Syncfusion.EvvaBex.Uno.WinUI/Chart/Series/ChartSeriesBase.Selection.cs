@@ -99,6 +99,10 @@ namespace Syncfusion.UI.Xaml.Charts
 		/// <summary>Paints the pixels with the selection brush, or back with the series' colour.</summary>
 		internal void OnBitmapSelection(List<int> selectedPointsPixels, Brush brush, bool isSelected)
 		{
+			if (selectedPointsPixels.Count == 0)
+			{
+				return;
+			}
 			Area.PaintPixels(selectedPointsPixels, isSelected ? brush : GetInteriorColor());
 			Area.fastRenderSurface.Invalidate();
 		}
