@@ -10,8 +10,8 @@ using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
-/// <summary>A chart with a category and a numerical axis and FastBarBitmapSeries bound to data, as a host shows it.
-/// The templates are test-local stand-ins for the ChartArea and ChartSeries themes (same named parts).</summary>
+/// <summary>A chart with a category and a numerical axis and FastBarBitmapSeries bound to data, as a host shows it:
+/// the start registers the themes and default styles, which give the chart and its series their templates.</summary>
 public class FastBarBitmapSeriesTests
 {
 	public sealed record Sale(string Region, double Amount);
@@ -19,34 +19,22 @@ public class FastBarBitmapSeriesTests
 	private static readonly SolidColorBrush Blue = new(Color.FromArgb(255, 0, 0, 255)), Green = new(Color.FromArgb(255, 0, 128, 0)), Red = new(Color.FromArgb(255, 255, 0, 0));
 
 	private readonly ObservableCollection<Sale> data = new() { new("A", 10), new("B", 30), new("C", 20) };
-	private readonly global::Syncfusion.UI.Xaml.Charts.EvvaBex chart = new()
-	{
-		Width = 400, Height = 300, PrimaryAxis = new CategoryAxis(), SecondaryAxis = new NumericalAxis(),
-		Template = Parts(("adorningCanvas", () => new Canvas()), ("seriesPresenter", () => new Grid())),
-	};
+	private readonly global::Syncfusion.UI.Xaml.Charts.EvvaBex chart;
 
-	public FastBarBitmapSeriesTests() => chart.ApplyTemplate();
-
-	private static ControlTemplate Parts(params (string Name, Func<FrameworkElement> Make)[] parts) => new(null, _ =>
+	public FastBarBitmapSeriesTests()
 	{
-		var root = new Grid();
-		var scope = new NameScope();
-		NameScope.SetNameScope(root, scope);
-		foreach (var (name, make) in parts)
-		{
-			var part = make();
-			scope.RegisterName(name, part);
-			root.Children.Add(part);
-		}
-		return root;
-	});
+		GlobalStaticResources.Initialize();
+		GlobalStaticResources.RegisterDefaultStyles();
+		GlobalStaticResources.RegisterResourceDictionariesBySource();
+		chart = new() { Width = 400, Height = 300, PrimaryAxis = new CategoryAxis(), SecondaryAxis = new NumericalAxis() };
+		chart.ApplyTemplate();
+	}
 
 	private FastBarBitmapSeries Add(Brush interior)
 	{
 		var series = new FastBarBitmapSeries
 		{
 			ItemsSource = data, XBindingPath = "Region", YBindingPath = "Amount", Interior = interior,
-			Template = Parts(("adornmentPresenter", () => new ChartAdornmentPresenter())),
 		};
 		chart.Series.Add(series);
 		Pump();
@@ -204,8 +192,7 @@ public class FastBarBitmapSeriesTests
 	[Fact]
 	public void APointerOverAnAdornmentShowsThePointsTooltip()
 	{
-		var template = new DataTemplate(null, _ => new TextBlock());
-		global::Uno.UI.ResourceResolver.RegisterResourceDictionaryBySource("ms-appx:///Tests/FastBarTooltip.xaml", null, () => new ResourceDictionary { ["DefaultTooltipTemplate"] = template });
+		var template = global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///H.Syncfusion.EvvaBex.Uno.WinUI/Themes/Generic.Common.xaml")["DefaultTooltipTemplate"];
 		var series = Add(Blue);
 		series.ShowTooltip = true;
 		series.AdornmentsInfo = new ChartAdornmentInfo();
