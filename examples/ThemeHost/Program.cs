@@ -3,6 +3,8 @@
 // default style and template.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
 using Syncfusion.EvvaBex.Uno;
 using Syncfusion.UI.Xaml.Charts;
 using ResourceResolver = Uno.UI.ResourceResolver;
@@ -41,3 +43,28 @@ foreach (var control in controls.Concat(series))
 	var names = root == null ? Enumerable.Empty<string>() : NameScope.GetNameScope(root)?.Names ?? Enumerable.Empty<string>();
 	Console.WriteLine($"{control.GetType().Name}: {root?.GetType().Name ?? "no template"} [{string.Join(", ", names)}]");
 }
+
+// A chart as a host shows it: axes, a FastBarBitmapSeries bound to data, the size the host gives it.
+var sales = new[] { new Sale("North", 12), new Sale("South", 30), new Sale("East", 21), new Sale("West", 8) };
+var chart = new EvvaBex { Width = 400, Height = 200, PrimaryAxis = new CategoryAxis(), SecondaryAxis = new NumericalAxis(), SelectionBehaviour = new ChartSelectionBehavior() };
+chart.ApplyTemplate();
+var bars = new FastBarBitmapSeries
+{
+	ItemsSource = sales, XBindingPath = nameof(Sale.Region), YBindingPath = nameof(Sale.Amount), ShowTooltip = true,
+	AdornmentsInfo = new ChartAdornmentInfo(), SegmentSelectionBrush = new SolidColorBrush(Microsoft.UI.Colors.Black),
+};
+chart.Series.Add(bars);
+chart.DispatcherQueue.RunPending();
+for (var i = 0; i < sales.Length; i++)
+{
+	Console.WriteLine($"bar {sales[i].Region} = {sales[i].Amount}: {bars.bitmapRects[i]}");
+}
+chart.SelectionChanged += (sender, e) => Console.WriteLine($"selection changed: index {e.SelectedIndex}, previous {e.PreviousSelectedIndex}, selected {e.IsSelected}");
+bars.SelectedIndex = 1;
+bars.SelectedIndex = -1;
+bars.RaisePointerMoved(new PointerRoutedEventArgs(bars.AdornmentPresenter.Children[2], new Windows.Foundation.Point(120, 80)));
+var tip = chart.GetAdorningCanvas().Children.OfType<ContentControl>().Single();
+var info = (ChartDataPointInfo)tip.Content;
+Console.WriteLine($"tooltip at ({Canvas.GetLeft(tip)}, {Canvas.GetTop(tip)}): {((Sale)info.Item).Region} = {info.YData}, template {(tip.ContentTemplate != null ? "DefaultTooltipTemplate" : "none")}");
+
+record Sale(string Region, double Amount);

@@ -98,6 +98,10 @@ namespace Syncfusion.UI.Xaml.Charts
 		internal void UpdateArea()
 		{
 			isUpdateDispatched = false;
+			if (PrimaryAxis == null || SecondaryAxis == null)
+			{
+				return; // nothing is plotted until the host gives the chart its axes
+			}
 			SeriesClipRect = new Rect(0, 0, ActualWidth, ActualHeight);
 			if (fastRenderSurface == null || fastRenderSurface.PixelWidth != (int)ActualWidth || fastRenderSurface.PixelHeight != (int)ActualHeight)
 			{
