@@ -6,6 +6,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Shapes;
+using Syncfusion.UI.Xaml.Charts;
 using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
@@ -13,6 +14,11 @@ namespace Syncfusion.EvvaBex.Uno.Tests;
 /// <summary>Jobs 7 and 8: the templates of the generic and Generic.Common dictionaries.</summary>
 public class GenericCommonTests
 {
+	static GenericCommonTests()
+	{
+		GlobalStaticResources.RegisterResourceDictionariesBySource();
+	}
+
 	private const string Generic = "generic_3b3e76f532199cd05e10cfa284453b2e_generic";
 	private const string Common = "Generic_Common_10a88551bb34a751a977563e52c58005_Generic_Common";
 
@@ -110,16 +116,27 @@ public class GenericCommonTests
 	public void CommonTemplatesBindTheirValues(int index, string paths)
 		=> Assert.Equal(paths, Paths(Build(Common, index), TextBlock.TextProperty));
 
-	[Theory]
-	[InlineData(0)]
-	[InlineData(1)]
-	public void AdornmentLabelsGoThroughConverters(int index)
+	[Fact]
+	public void AdornmentLabelShowsItsPointThroughTheLabelConverters()
 	{
-		var border = Assert.IsType<Border>(Build(Common, index));
+		var border = Assert.IsType<Border>(Build(Common, 0));
 		var label = Assert.IsType<TextBlock>(border.Child);
-		foreach (var (element, property) in new (DependencyObject, DependencyProperty)[] { (border, FrameworkElement.BackgroundProperty), (border, Border.BorderBrushProperty), (label, TextBlock.ForegroundProperty), (label, TextBlock.TextProperty) })
-		{
-			Assert.Null(BindingOf(element, property).Path);
-		}
+		var interior = new SolidColorBrush(Windows.UI.Color.FromArgb(255, 20, 20, 120));
+		var adornment = new ChartAdornment { YData = 12.5, Series = new FastBarBitmapSeries { Interior = interior } };
+		object Convert(DependencyObject element, DependencyProperty property) => BindingOf(element, property).Converter.Convert(adornment, property.PropertyType, null, null);
+
+		Assert.Same(interior, Convert(border, FrameworkElement.BackgroundProperty));
+		Assert.Same(interior, Convert(border, Border.BorderBrushProperty));
+		Assert.Equal(Microsoft.UI.Colors.White, ((SolidColorBrush)Convert(label, TextBlock.ForegroundProperty)).Color);
+		Assert.Equal(12.5.ToString(System.Globalization.CultureInfo.CurrentCulture), Convert(label, TextBlock.TextProperty));
+	}
+
+	[Fact]
+	public void SeriesDragArrowTurnsDownWhenTheDragIsNegative()
+	{
+		var rotation = Tree(Build(Common, 12)).Select(e => e.RenderTransform).OfType<RotateTransform>().Single();
+		var converter = BindingOf(rotation, RotateTransform.AngleProperty).Converter;
+
+		Assert.Equal((180d, 0d), (converter.Convert(true, typeof(double), null, null), converter.Convert(false, typeof(double), null, null)));
 	}
 }
