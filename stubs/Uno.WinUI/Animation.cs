@@ -9,8 +9,6 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	public abstract partial class Timeline : DependencyObject
 	{
 		public Duration Duration { get; set; }
-		public TimeSpan? BeginTime { get; set; }
-		public bool AutoReverse { get; set; }
 	}
 
 	public sealed partial class TimelineCollection : List<Timeline> { }
@@ -34,15 +32,11 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	{
 		public static readonly DependencyProperty ToProperty = DependencyProperty.Register(nameof(To), typeof(double?), typeof(DoubleAnimation), null);
 		public double? To { get => (double?)GetValue(ToProperty); set => SetValue(ToProperty, value); }
-		public double? From { get; set; }
-		public bool EnableDependentAnimation { get; set; }
 	}
 
 	public partial class ColorAnimation : Timeline
 	{
 		public Color? To { get; set; }
-		public Color? From { get; set; }
-		public bool EnableDependentAnimation { get; set; }
 	}
 
 	public partial struct KeyTime
@@ -52,12 +46,7 @@ namespace Microsoft.UI.Xaml.Media.Animation
 		public static implicit operator KeyTime(TimeSpan timeSpan) => FromTimeSpan(timeSpan);
 	}
 
-	public abstract partial class EasingFunctionBase : DependencyObject
-	{
-		public EasingMode EasingMode { get; set; }
-	}
-
-	public enum EasingMode { EaseOut, EaseIn, EaseInOut }
+	public abstract partial class EasingFunctionBase : DependencyObject { }
 
 	public sealed partial class CircleEase : EasingFunctionBase { }
 
@@ -77,7 +66,6 @@ namespace Microsoft.UI.Xaml.Media.Animation
 	public sealed partial class DoubleAnimationUsingKeyFrames : Timeline
 	{
 		public DoubleKeyFrameCollection KeyFrames { get; set; } = new DoubleKeyFrameCollection();
-		public bool EnableDependentAnimation { get; set; }
 	}
 
 	public abstract partial class ObjectKeyFrame : DependencyObject

@@ -53,14 +53,12 @@ namespace Microsoft.UI.Xaml.Controls
 	{
 		public GridLength Height { get; set; } = new GridLength(1, GridUnitType.Star);
 		public double MinHeight { get; set; }
-		public double MaxHeight { get; set; } = double.PositiveInfinity;
 	}
 
 	public partial class ColumnDefinition : DependencyObject
 	{
 		public GridLength Width { get; set; } = new GridLength(1, GridUnitType.Star);
 		public double MinWidth { get; set; }
-		public double MaxWidth { get; set; } = double.PositiveInfinity;
 	}
 
 	public partial class Grid : Panel
@@ -74,9 +72,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public IList<ColumnDefinition> ColumnDefinitions { get; } = new List<ColumnDefinition>();
 
 		public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
-		public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty);
 		public static void SetColumn(FrameworkElement element, int value) => element.SetValue(ColumnProperty, value);
-		public static int GetColumn(FrameworkElement element) => (int)element.GetValue(ColumnProperty);
 		public static void SetRowSpan(FrameworkElement element, int value) => element.SetValue(RowSpanProperty, value);
 		public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
 	}
@@ -130,7 +126,6 @@ namespace Microsoft.UI.Xaml.Controls
 		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
 		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
 		public FontStyle FontStyle { get => (FontStyle)GetValue(FontStyleProperty); set => SetValue(FontStyleProperty, value); }
-		public FontWeight FontWeight { get; set; }
 		public TextWrapping TextWrapping { get; set; }
 		public Thickness Padding { get; set; }
 		public Documents.InlineCollection Inlines { get; } = new Documents.InlineCollection();
@@ -176,8 +171,6 @@ namespace Microsoft.UI.Xaml.Controls
 		public VerticalAlignment VerticalContentAlignment { get => (VerticalAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
 		public bool IsTabStop { get => (bool)GetValue(IsTabStopProperty); set => SetValue(IsTabStopProperty, value); }
 		public bool UseSystemFocusVisuals { get => (bool)GetValue(UseSystemFocusVisualsProperty); set => SetValue(UseSystemFocusVisualsProperty, value); }
-		public bool IsEnabled { get; set; } = true;
-		public FontWeight FontWeight { get; set; }
 
 		protected object DefaultStyleKey { get; set; }
 
@@ -290,7 +283,6 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 	public partial class RepeatButton : ButtonBase
 	{
 		public int Interval { get; set; } = 250;
-		public int Delay { get; set; } = 250;
 	}
 
 	public partial class ToggleButton : ButtonBase

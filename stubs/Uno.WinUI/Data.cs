@@ -26,10 +26,7 @@ namespace Microsoft.UI.Xaml.Data
 		public BindingMode Mode { get; set; } = BindingMode.OneWay;
 		public RelativeSource RelativeSource { get; set; }
 		public object Source { get; set; }
-		public string ElementName { get; set; }
 		public IValueConverter Converter { get; set; }
-		public object ConverterParameter { get; set; }
-		public object FallbackValue { get; set; }
 	}
 
 	/// <summary>The binding set on a property, as SetBinding kept it.</summary>

@@ -39,8 +39,6 @@ namespace Microsoft.UI.Xaml
 
 	public sealed partial class DependencyProperty
 	{
-		public static readonly object UnsetValue = new object();
-
 		private DependencyProperty(string name, Type propertyType, Type ownerType, PropertyMetadata metadata, bool attached)
 		{
 			Name = name;
@@ -92,8 +90,6 @@ namespace Microsoft.UI.Xaml
 		public void SetValue(DependencyProperty dp, object value) => Change(dp, () => _local[dp] = value);
 
 		public void ClearValue(DependencyProperty dp) => Change(dp, () => _local.Remove(dp));
-
-		public object ReadLocalValue(DependencyProperty dp) => _local.TryGetValue(dp, out var value) ? value : DependencyProperty.UnsetValue;
 
 		internal void SetStyleValue(DependencyProperty dp, object value) => Change(dp, () => _style[dp] = value);
 

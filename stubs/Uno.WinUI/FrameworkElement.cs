@@ -11,7 +11,6 @@ namespace Microsoft.UI.Xaml
 	public enum HorizontalAlignment { Left, Center, Right, Stretch }
 	public enum VerticalAlignment { Top, Center, Bottom, Stretch }
 	public enum GridUnitType { Auto, Pixel, Star }
-	public enum FlowDirection { LeftToRight, RightToLeft }
 
 	public partial struct Thickness
 	{
@@ -52,7 +51,6 @@ namespace Microsoft.UI.Xaml
 	public static partial class GridLengthHelper
 	{
 		public static GridLength FromValueAndType(double value, GridUnitType type) => new GridLength(value, type);
-		public static GridLength FromPixels(double pixels) => new GridLength(pixels);
 	}
 
 	public partial struct Duration
@@ -114,7 +112,6 @@ namespace Microsoft.UI.Xaml
 		public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register(nameof(Background), typeof(Brush), typeof(FrameworkElement), null);
 
 		private Style _appliedStyle;
-		private ResourceDictionary _resources;
 
 		public string Name { get; set; }
 		public Style Style { get => (Style)GetValue(StyleProperty); set => SetValue(StyleProperty, value); }
@@ -127,7 +124,6 @@ namespace Microsoft.UI.Xaml
 		public VerticalAlignment VerticalAlignment { get => (VerticalAlignment)GetValue(VerticalAlignmentProperty); set => SetValue(VerticalAlignmentProperty, value); }
 		public object DataContext { get => GetValue(DataContextProperty); set => SetValue(DataContextProperty, value); }
 		public Brush Background { get => (Brush)GetValue(BackgroundProperty); set => SetValue(BackgroundProperty, value); }
-		public ResourceDictionary Resources { get => _resources ??= new ResourceDictionary(); set => _resources = value; }
 		public DependencyObject TemplatedParent { get; internal set; }
 
 		/// <summary>The size a host gives the element; the stand-in has no layout pass, so it is the one that was set.</summary>
@@ -135,9 +131,6 @@ namespace Microsoft.UI.Xaml
 		public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
 
 		public event global::Windows.Foundation.TypedEventHandler<FrameworkElement, object> Loading;
-
-		/// <summary>Raises Loading, as the host does when the element enters the visual tree.</summary>
-		public void RaiseLoading() => Loading?.Invoke(this, null);
 
 		public object FindName(string name)
 		{

@@ -19,9 +19,7 @@ namespace Microsoft.UI.Xaml.Media.Imaging
 		/// <summary>The pixels, four bytes each (B, G, R, A), row after row.</summary>
 		public byte[] PixelBuffer { get; }
 
-		/// <summary>Asks for a redraw; counted, as the stand-in draws nothing.</summary>
-		public void Invalidate() => InvalidateCount++;
-
-		public int InvalidateCount { get; private set; }
+		/// <summary>Asks for a redraw; the stand-in draws nothing.</summary>
+		public void Invalidate() { }
 	}
 }

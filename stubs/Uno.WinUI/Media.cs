@@ -8,7 +8,6 @@ namespace Microsoft.UI.Xaml.Media
 {
 	public enum Stretch { None, Fill, Uniform, UniformToFill }
 	public enum PenLineCap { Flat, Square, Round, Triangle }
-	public enum PenLineJoin { Miter, Bevel, Round }
 	public enum SweepDirection { Counterclockwise, Clockwise }
 
 	public partial class Brush : DependencyObject
@@ -67,7 +66,6 @@ namespace Microsoft.UI.Xaml.Media
 	{
 		public Point StartPoint { get; set; }
 		public bool IsClosed { get; set; }
-		public bool IsFilled { get; set; } = true;
 		public PathSegmentCollection Segments { get; set; } = new PathSegmentCollection();
 	}
 
@@ -84,8 +82,6 @@ namespace Microsoft.UI.Xaml.Media
 	{
 		public Point Point { get; set; }
 		public Size Size { get; set; }
-		public double RotationAngle { get; set; }
-		public bool IsLargeArc { get; set; }
 		public SweepDirection SweepDirection { get; set; }
 	}
 
@@ -106,8 +102,6 @@ namespace Microsoft.UI.Xaml.Media
 	{
 		public static readonly DependencyProperty AngleProperty = DependencyProperty.Register(nameof(Angle), typeof(double), typeof(RotateTransform), null);
 		public double Angle { get => (double)GetValue(AngleProperty); set => SetValue(AngleProperty, value); }
-		public double CenterX { get; set; }
-		public double CenterY { get; set; }
 	}
 
 	public sealed partial class TranslateTransform : Transform
@@ -124,13 +118,10 @@ namespace Microsoft.UI.Xaml.Media
 
 	public sealed partial class CompositeTransform : Transform
 	{
-		public double Rotation { get; set; }
 		public double ScaleX { get; set; } = 1;
 		public double ScaleY { get; set; } = 1;
 		public double TranslateX { get; set; }
 		public double TranslateY { get; set; }
-		public double CenterX { get; set; }
-		public double CenterY { get; set; }
 	}
 }
 

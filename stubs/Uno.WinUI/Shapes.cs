@@ -15,8 +15,6 @@ namespace Microsoft.UI.Xaml.Shapes
 		public Stretch Stretch { get; set; }
 		public PenLineCap StrokeStartLineCap { get; set; }
 		public PenLineCap StrokeEndLineCap { get; set; }
-		public PenLineJoin StrokeLineJoin { get; set; }
-		public double StrokeMiterLimit { get; set; } = 10;
 		public DoubleCollection StrokeDashArray { get; set; }
 		public double StrokeDashOffset { get; set; }
 	}

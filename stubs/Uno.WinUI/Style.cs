@@ -178,7 +178,6 @@ namespace Microsoft.UI.Xaml
 	{
 		public string Name { get; set; }
 		public IList<VisualState> States { get; } = new List<VisualState>();
-		public VisualState CurrentState { get; internal set; }
 	}
 
 	public partial class VisualStateManager : DependencyObject

@@ -51,11 +51,6 @@ namespace Windows.UI
 namespace Windows.UI.Text
 {
 	public enum FontStyle { Normal, Oblique, Italic }
-
-	public partial struct FontWeight
-	{
-		public ushort Weight { get; set; }
-	}
 }
 
 namespace Microsoft.UI
