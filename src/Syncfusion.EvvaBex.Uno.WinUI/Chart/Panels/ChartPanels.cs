@@ -29,8 +29,6 @@ namespace Syncfusion.UI.Xaml.Charts
 		public static readonly DependencyProperty MeasurePriorityIndexProperty =
 			DependencyProperty.RegisterAttached("MeasurePriorityIndex", typeof(int), typeof(ChartRootPanel), new PropertyMetadata(0));
 
-		public static int GetMeasurePriorityIndex(UIElement element) => (int)element.GetValue(MeasurePriorityIndexProperty);
-
 		public static void SetMeasurePriorityIndex(UIElement element, int value) => element.SetValue(MeasurePriorityIndexProperty, value);
 	}
 
