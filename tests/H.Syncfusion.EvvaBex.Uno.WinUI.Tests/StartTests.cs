@@ -3,28 +3,19 @@ using Microsoft.UI.Xaml.Controls;
 using Syncfusion.UI.Xaml.Charts;
 using Xunit;
 using ResourceResolver = Uno.UI.ResourceResolver;
-using Start = Syncfusion.EvvaBex.Uno.GlobalStaticResources;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
 /// <summary>Jobs 1 and 2: what the Uno host gets from the library's start.</summary>
 public class StartTests
 {
-	public static readonly TheoryData<string> Themes = new() { "ChartArea", "ChartAxis", "ChartSeries", "ChartToolBar", "generic", "Generic.Common", "Generic.Legend", "Generic.Symbol", "ResizableScrollBar", "Resizer" };
-
-	static StartTests()
-	{
-		Start.Initialize();
-		Start.RegisterDefaultStyles();
-		Start.RegisterResourceDictionariesBySource();
-		Start.RegisterResourceDictionariesBySourceLocal();
-	}
+	public static readonly TheoryData<string> ThemeNames = new() { "ChartArea", "ChartAxis", "ChartSeries", "ChartToolBar", "generic", "Generic.Common", "Generic.Legend", "Generic.Symbol", "ResizableScrollBar", "Resizer" };
 
 	[Theory]
-	[MemberData(nameof(Themes))]
+	[MemberData(nameof(ThemeNames))]
 	public void EveryRegisteredDictionaryResolvesEveryKey(string theme)
 	{
-		var dictionary = ResourceResolver.RetrieveDictionaryForSource($"ms-appx:///H.Syncfusion.EvvaBex.Uno.WinUI/Themes/{theme}.xaml");
+		var dictionary = Tests.Themes.Dictionary(theme);
 
 		Assert.NotEmpty(dictionary.Keys);
 		foreach (var entry in dictionary)
@@ -71,6 +62,7 @@ public class StartTests
 	[MemberData(nameof(Controls))]
 	public void ControlGetsItsDefaultStyleAndTemplate(Type type, string[] parts)
 	{
+		Tests.Themes.Dictionary("generic");
 		var control = (Control)Activator.CreateInstance(type);
 
 		Assert.True(control.ApplyTemplate());
@@ -81,6 +73,7 @@ public class StartTests
 	[Fact]
 	public void EverySeriesTypeGetsTheSeriesTemplate()
 	{
+		Tests.Themes.Dictionary("generic");
 		var types = typeof(ChartSeriesBase).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(ChartSeriesBase)) && !t.IsAbstract).ToList();
 
 		Assert.Equal(44, types.Count);
