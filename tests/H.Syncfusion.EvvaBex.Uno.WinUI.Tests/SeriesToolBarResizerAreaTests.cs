@@ -3,6 +3,7 @@ using System.Linq;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Path = Microsoft.UI.Xaml.Shapes.Path;
@@ -11,22 +12,17 @@ using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
+/// <summary>Jobs 3, 5, 6 and 12: the ChartArea, ChartSeries, ChartToolBar and Resizer templates, taken from the dictionaries the start registers.</summary>
 public class SeriesToolBarResizerAreaTests
 {
-	private static FrameworkElement Build(string dictionary, string hash, int index)
-	{
-		var type = typeof(GlobalStaticResources).Assembly.GetType($"Syncfusion.EvvaBex.Uno.__Resources._{dictionary}_{hash}_{dictionary}RDSC{index}", true);
-		return (FrameworkElement)type.GetMethod("Build").Invoke(Activator.CreateInstance(type), new object[] { null });
-	}
-
 	private static T Part<T>(FrameworkElement root, string name) => Assert.IsType<T>(NameScope.GetNameScope(root).FindName(name));
 
-	private static string BindingPath(DependencyObject target, DependencyProperty property) => target.GetBindingExpression(property).ParentBinding.Path.Path;
+	private static Binding BindingOf(DependencyObject target, DependencyProperty property) => target.GetBindingExpression(property).ParentBinding;
 
 	[Fact]
 	public void ChartAreaTemplateDocksTheHeaderAroundThePlotArea()
 	{
-		var root = Assert.IsType<Grid>(Build("ChartArea", "880f75a616915caa580e74dfc9ab2eb6", 0));
+		var root = Assert.IsType<Grid>(Themes.Build("ChartArea", typeof(Syncfusion.UI.Xaml.Charts.EvvaBex)));
 		var grid = Assert.IsType<Grid>(Assert.IsType<Border>(Assert.Single(root.Children)).Child);
 		var dock = Assert.IsType<ChartDockPanel>(Assert.Single(grid.Children));
 		Assert.Same(dock, Part<ChartDockPanel>(root, "Part_DockPanel"));
@@ -37,13 +33,18 @@ public class SeriesToolBarResizerAreaTests
 		Assert.Equal(ChartDock.Top, ChartDockPanel.GetDock(Part<ContentControl>(root, "ChartHeader")));
 	}
 
+	/// <summary>The dictionary's 45 entries, the abstract ChartSeriesBase among them, and each tree's exact children
+	/// (StartTests checks, through the default styles, that each concrete series type finds its parts).</summary>
 	[Fact]
-	public void EverySeriesTemplateHoldsItsPanels()
+	public void EverySeriesEntryHoldsExactlyItsPanels()
 	{
-		for (var k = 0; k <= 44; k++)
+		var entries = Themes.BuildAll("ChartSeries").ToList();
+
+		Assert.Equal(45, entries.Count);
+		Assert.Contains(entries, entry => Equals(entry.Key, typeof(ChartSeriesBase)));
+		foreach (var (key, root) in entries)
 		{
-			var root = Build("ChartSeries", "0218d14042b7abfe6e7aba4c5bebcda4", k);
-			if (k == 2)
+			if (Equals(key, typeof(TrendlineBase)))
 			{
 				Assert.Same(root, Part<ChartTrendlinePanel>(root, "trendlinePanel"));
 				continue;
@@ -55,17 +56,25 @@ public class SeriesToolBarResizerAreaTests
 	}
 
 	[Fact]
-	public void ToolBarIconsBindTheirColourAndSizeAndDarkenOnPointerOver()
+	public void ToolBarRowsItsIconsWhichBindTheirColourAndSizeAndDarkenOnPointerOver()
 	{
-		var icons = Enumerable.Range(2, 5).Select(k => Build("ChartToolBar", "1792b2868a93b29ccf1f472360eabe96", k)).ToList();
+		var entries = Themes.BuildAll("ChartToolBar").ToList();
+		Assert.Equal(Orientation.Horizontal, Assert.IsType<StackPanel>(Themes.Build("ChartToolBar", typeof(ZoomingToolBar), ItemsControl.ItemsPanelProperty)).Orientation);
+		var bar = Assert.IsType<Border>(entries.Single(entry => Equals(entry.Key, typeof(ZoomingToolBar))).Root);
+		Assert.IsType<ItemsPresenter>(bar.Child);
+		var background = BindingOf(bar, Border.BackgroundProperty);
+		Assert.Equal(("Background", RelativeSourceMode.TemplatedParent), (background.Path.Path, background.RelativeSource.Mode));
+
+		var icons = entries.Where(entry => !Equals(entry.Key, typeof(ZoomingToolBar))).Select(entry => entry.Root).ToList();
+		Assert.Equal(5, icons.Count);
 		foreach (var root in icons)
 		{
 			var border = Assert.IsType<Border>(Assert.Single(Assert.IsType<Grid>(root).Children));
 			Assert.Equal(new[] { "ToolBarIconHeight", "ToolBarIconWidth", "ToolBarIconMargin" },
-				new[] { FrameworkElement.HeightProperty, FrameworkElement.WidthProperty, FrameworkElement.MarginProperty }.Select(p => BindingPath(border, p)));
+				new[] { FrameworkElement.HeightProperty, FrameworkElement.WidthProperty, FrameworkElement.MarginProperty }.Select(p => BindingOf(border, p).Path.Path));
 			var brush = Assert.IsType<SolidColorBrush>(Assert.IsType<Path>(border.Child).Fill);
 			Assert.Same(brush, Part<SolidColorBrush>(root, "borderColor"));
-			Assert.Equal("IconBackground", BindingPath(brush, SolidColorBrush.ColorProperty));
+			Assert.Equal("IconBackground", BindingOf(brush, SolidColorBrush.ColorProperty).Path.Path);
 			var states = Assert.Single(VisualStateManager.GetVisualStateGroups(root));
 			Assert.Equal(new[] { "Normal", "PointerOver" }, states.States.Select(s => s.Name));
 			var animation = Assert.IsType<ColorAnimation>(Assert.Single(states.States[1].Storyboard.Children));
@@ -77,10 +86,9 @@ public class SeriesToolBarResizerAreaTests
 	[Fact]
 	public void ResizerTemplateStylesItsEightThumbs()
 	{
-		GlobalStaticResources.RegisterResourceDictionariesBySource();
-		var dictionary = global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///H.Syncfusion.EvvaBex.Uno.WinUI/Themes/Resizer.xaml");
+		var dictionary = Themes.Dictionary("Resizer");
 		Style round = (Style)dictionary["Resizerroundthumbstyle"], square = (Style)dictionary["ThumbStyle1"];
-		var root = Build("Resizer", "228dd08b1dd35e811fe4f39887fb0c16", 2);
+		var root = Themes.Build("Resizer", typeof(Resizer));
 		Assert.Same(root, Part<Grid>(root, "mainGrid"));
 		var resizer = Part<Grid>(root, "horizontalResizer");
 		Assert.Equal(8, resizer.Children.OfType<Thumb>().Count());
