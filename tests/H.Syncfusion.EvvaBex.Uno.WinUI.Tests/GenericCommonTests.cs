@@ -1,4 +1,3 @@
-using System.Reflection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -11,23 +10,9 @@ using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
-/// <summary>Jobs 7 and 8: the templates of the generic and Generic.Common dictionaries.</summary>
+/// <summary>Jobs 7 and 8: the templates of the generic and Generic.Common dictionaries, as the start registers them.</summary>
 public class GenericCommonTests
 {
-	static GenericCommonTests()
-	{
-		GlobalStaticResources.RegisterResourceDictionariesBySource();
-	}
-
-	private const string Generic = "generic_3b3e76f532199cd05e10cfa284453b2e_generic";
-	private const string Common = "Generic_Common_10a88551bb34a751a977563e52c58005_Generic_Common";
-
-	private static UIElement Build(string dictionary, int index)
-	{
-		var type = typeof(GlobalStaticResources).Assembly.GetType($"Syncfusion.EvvaBex.Uno.__Resources._{dictionary}RDSC{index}", true);
-		return (UIElement)type.GetMethod("Build").Invoke(Activator.CreateInstance(type), new object[] { null });
-	}
-
 	private static IEnumerable<UIElement> Tree(UIElement element)
 	{
 		var children = element switch
@@ -47,18 +32,18 @@ public class GenericCommonTests
 	[Fact]
 	public void TrackBallSymbolFollowsItsControl()
 	{
-		var ellipse = Assert.IsType<Ellipse>(Build(Generic, 0));
+		var ellipse = Assert.IsType<Ellipse>(Themes.Build("generic", typeof(ChartTrackBallControl)));
 		foreach (var property in new[] { FrameworkElement.WidthProperty, FrameworkElement.HeightProperty, Shape.StrokeThicknessProperty, Shape.FillProperty })
 		{
 			Assert.Equal(RelativeSourceMode.TemplatedParent, BindingOf(ellipse, property).RelativeSource.Mode);
 		}
+		Assert.Same(Themes.Dictionary("generic")["trackBallColorConverter"], BindingOf(ellipse, Shape.FillProperty).Converter);
 	}
 
 	[Fact]
 	public void CheckBoxTemplateHasItsPartsAndTwelveStates()
 	{
-		global::Uno.UI.GlobalStaticResources.Initialize();
-		var root = Assert.IsType<Grid>(Build(Generic, 1));
+		var root = Assert.IsType<Grid>(Themes.Build("generic", "CheckBoxStyle"));
 		var scope = NameScope.GetNameScope(root);
 		Assert.IsType<Rectangle>(scope.FindName("NormalRectangle"));
 		Assert.IsType<FontIcon>(scope.FindName("CheckGlyph"));
@@ -80,46 +65,46 @@ public class GenericCommonTests
 	[Fact]
 	public void LegendPanelItemAndTemplate()
 	{
-		Assert.Equal(Orientation.Horizontal, Assert.IsType<StackPanel>(Build(Generic, 2)).Orientation);
+		var legend = typeof(ChartLegend);
+		Assert.Equal(Orientation.Horizontal, Assert.IsType<StackPanel>(Themes.Build("generic", legend, ItemsControl.ItemsPanelProperty)).Orientation);
 
-		var item = Assert.IsType<StackPanel>(Build(Generic, 3));
+		var item = Assert.IsType<StackPanel>(Themes.Build("generic", legend, ItemsControl.ItemTemplateProperty));
 		var toggle = BindingOf(item.Children.OfType<CheckBox>().Single(), ToggleButton.IsCheckedProperty);
 		Assert.Equal(("IsSeriesVisible", BindingMode.TwoWay), (toggle.Path.Path, toggle.Mode));
 		Assert.Equal("LegendIconTemplate", Paths(item, ContentPresenter.ContentTemplateProperty));
 		Assert.Equal("Label", Paths(item, TextBlock.TextProperty));
 
-		var border = Assert.IsType<Border>(Build(Generic, 4));
+		var border = Assert.IsType<Border>(Themes.Build("generic", legend));
 		Assert.IsType<ItemsPresenter>(border.Child);
 		var properties = new[] { FrameworkElement.BackgroundProperty, Border.BorderBrushProperty, Border.BorderThicknessProperty, Border.CornerRadiusProperty, Border.PaddingProperty };
 		Assert.Equal("Background,BorderBrush,BorderThickness,CornerRadius,Padding", string.Join(",", properties.Select(p => BindingOf(border, p).Path.Path)));
 	}
 
 	[Fact]
-	public void EveryCommonTemplateBuildsItsTree()
+	public void EveryCommonTemplateBuildsAndTheValueTemplatesBindTheirValues()
 	{
-		for (var index = 0; index <= 42; index++)
-		{
-			var root = Build(Common, index);
-			Assert.True(root != null, $"RDSC{index}");
-		}
-	}
+		var roots = Themes.BuildAll("Generic.Common").ToDictionary(entry => (string)entry.Key, entry => entry.Root);
 
-	[Theory]
-	[InlineData(2, "NewValue")]
-	[InlineData(3, "NewXValue,NewValue")]
-	[InlineData(14, "LabelContent")]
-	[InlineData(22, "High,High,Low,Low,Open,Open,Close,Close,MACD,LowerLine,SignalLine,SignalLine")]
-	[InlineData(34, "Open,Open,High,High,Low,Low,Close,Close")]
-	[InlineData(36, "High,High,Low,Low")]
-	[InlineData(37, "YData")]
-	[InlineData(38, "YData")]
-	public void CommonTemplatesBindTheirValues(int index, string paths)
-		=> Assert.Equal(paths, Paths(Build(Common, index), TextBlock.TextProperty));
+		Assert.Equal(43, roots.Count);
+		Assert.All(roots, root => Assert.NotNull(root.Value));
+		var paths = new Dictionary<string, string>
+		{
+			["SegmentDragInfo"] = "NewValue",
+			["XySegmentDragInfo"] = "NewXValue,NewValue",
+			["AxisLabelsCustomTemplate"] = "LabelContent",
+			["macd_line_TrackBallLabel"] = "High,High,Low,Low,Open,Open,Close,Close,MACD,LowerLine,SignalLine,SignalLine",
+			["FinancialTooltipTemplate"] = "Open,Open,High,High,Low,Low,Close,Close",
+			["RangeTooltipTemplate"] = "High,High,Low,Low",
+			["LineTooltipTemplate"] = "YData",
+			["AreaTooltipTemplate"] = "YData",
+		};
+		Assert.All(paths, expected => Assert.Equal(expected.Value, Paths(roots[expected.Key], TextBlock.TextProperty)));
+	}
 
 	[Fact]
 	public void AdornmentLabelShowsItsPointThroughTheLabelConverters()
 	{
-		var border = Assert.IsType<Border>(Build(Common, 0));
+		var border = Assert.IsType<Border>(Themes.Build("Generic.Common", "AdornmentLabelTemplate"));
 		var label = Assert.IsType<TextBlock>(border.Child);
 		var interior = new SolidColorBrush(Windows.UI.Color.FromArgb(255, 20, 20, 120));
 		var adornment = new ChartAdornment { YData = 12.5, Series = new FastBarBitmapSeries { Interior = interior } };
@@ -134,7 +119,7 @@ public class GenericCommonTests
 	[Fact]
 	public void SeriesDragArrowTurnsDownWhenTheDragIsNegative()
 	{
-		var rotation = Tree(Build(Common, 12)).Select(e => e.RenderTransform).OfType<RotateTransform>().Single();
+		var rotation = Tree(Themes.Build("Generic.Common", "SeriesDragInfoVertical")).Select(e => e.RenderTransform).OfType<RotateTransform>().Single();
 		var converter = BindingOf(rotation, RotateTransform.AngleProperty).Converter;
 
 		Assert.Equal((180d, 0d), (converter.Convert(true, typeof(double), null, null), converter.Convert(false, typeof(double), null, null)));
