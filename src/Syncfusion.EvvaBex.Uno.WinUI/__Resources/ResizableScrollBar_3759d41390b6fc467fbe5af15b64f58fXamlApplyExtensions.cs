@@ -74,15 +74,6 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			return instance;
 		}
 
-		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance);
-
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-		public static global::Microsoft.UI.Xaml.Controls.ColumnDefinition ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(this global::Microsoft.UI.Xaml.Controls.ColumnDefinition instance, XamlApplyHandler8 handler)
-		{
-			handler(instance);
-			return instance;
-		}
-
 		public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton instance);
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -96,24 +87,6 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.Primitives.Thumb ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Thumb instance, XamlApplyHandler10 handler)
-		{
-			handler(instance);
-			return instance;
-		}
-
-		public delegate void XamlApplyHandler11(global::Microsoft.UI.Xaml.Controls.RowDefinition instance);
-
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-		public static global::Microsoft.UI.Xaml.Controls.RowDefinition ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(this global::Microsoft.UI.Xaml.Controls.RowDefinition instance, XamlApplyHandler11 handler)
-		{
-			handler(instance);
-			return instance;
-		}
-
-		public delegate void XamlApplyHandler12(global::Microsoft.UI.Xaml.Media.RotateTransform instance);
-
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-		public static global::Microsoft.UI.Xaml.Media.RotateTransform ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(this global::Microsoft.UI.Xaml.Media.RotateTransform instance, XamlApplyHandler12 handler)
 		{
 			handler(instance);
 			return instance;
