@@ -2,6 +2,8 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using ResourceResolver = Uno.UI.ResourceResolver;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
 /// <summary>The themes as the Uno host gets them: the start registers them, a dictionary is found by its source.</summary>
