@@ -113,6 +113,18 @@ public class FastBarBitmapSeriesTests
 		Assert.Equal(200, series.bitmapRects[1].Width, 6);
 	}
 
+	[Fact]
+	public void ClearingTheSeriesTakesThemOffTheChart()
+	{
+		var series = Add(Blue);
+		var presenter = (Panel)series.Parent;
+		chart.Series.Clear();
+		Pump();
+
+		Assert.DoesNotContain(series, presenter.Children);
+		Assert.Null(series.Area);
+	}
+
 	[Theory]
 	[InlineData(AdornmentsPosition.Top, 1.0)]
 	[InlineData(AdornmentsPosition.Bottom, 0.0)]

@@ -174,6 +174,14 @@ namespace Syncfusion.UI.Xaml.Charts
 
 		private void OnSeriesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{
+			if (e.Action == NotifyCollectionChangedAction.Reset && seriesPresenter != null)
+			{
+				foreach (var item in seriesPresenter.Children.OfType<ChartSeries>().Where(s => !Series.Contains(s)).ToList())
+				{
+					item.Area = null;
+					seriesPresenter.Children.Remove(item);
+				}
+			}
 			foreach (ChartSeries item in e.OldItems ?? Array.Empty<ChartSeries>())
 			{
 				item.Area = null;
