@@ -52,6 +52,7 @@ namespace Syncfusion.UI.Xaml.Charts
 		public FastColumnBitmapSegment(IList<double> x1Values, IList<double> y1Values, IList<double> x2Values, IList<double> y2Values, ChartSeriesBase series)
 		{
 			Series = series;
+			SetData(x1Values, y1Values, x2Values, y2Values);
 		}
 
 		public override void Update(IChartTransformer transformer) => BitmapBars.Draw(this, transformer, false);
@@ -63,6 +64,7 @@ namespace Syncfusion.UI.Xaml.Charts
 		public FastBarBitmapSegment(IList<double> x1Values, IList<double> y1Values, IList<double> x2Values, IList<double> y2Values, ChartSeriesBase series)
 		{
 			Series = series;
+			SetData(x1Values, y1Values, x2Values, y2Values);
 		}
 
 		public override void Update(IChartTransformer transformer) => BitmapBars.Draw(this, transformer, true);
