@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
-/// <summary>Job 4: the ChartAxis theme's templates, as the start registers them.</summary>
+/// <summary>The ChartAxis theme's templates, as the start registers them.</summary>
 public class ChartAxisThemeTests
 {
 	private const string Theme = "ChartAxis";

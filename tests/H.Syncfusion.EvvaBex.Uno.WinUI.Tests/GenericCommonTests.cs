@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
-/// <summary>Jobs 7 and 8: the templates of the generic and Generic.Common dictionaries, as the start registers them.</summary>
+/// <summary>The templates of the generic and Generic.Common dictionaries, as the start registers them.</summary>
 public class GenericCommonTests
 {
 	private static IEnumerable<UIElement> Tree(UIElement element)

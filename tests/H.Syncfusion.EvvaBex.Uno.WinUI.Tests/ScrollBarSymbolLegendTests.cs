@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
-/// <summary>Jobs 9, 10 and 11: the Generic.Legend, Generic.Symbol and ResizableScrollBar themes as the start registers them.</summary>
+/// <summary>The Generic.Legend, Generic.Symbol and ResizableScrollBar themes as the start registers them.</summary>
 public class ScrollBarSymbolLegendTests
 {
 	private static object Part(DependencyObject root, string name) => NameScope.GetNameScope(root).FindName(name);

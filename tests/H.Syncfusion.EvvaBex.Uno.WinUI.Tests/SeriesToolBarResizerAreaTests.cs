@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
-/// <summary>Jobs 3, 5, 6 and 12: the ChartArea, ChartSeries, ChartToolBar and Resizer templates, taken from the dictionaries the start registers.</summary>
+/// <summary>The ChartArea, ChartSeries, ChartToolBar and Resizer templates, taken from the dictionaries the start registers.</summary>
 public class SeriesToolBarResizerAreaTests
 {
 	private static T Part<T>(FrameworkElement root, string name) => Assert.IsType<T>(NameScope.GetNameScope(root).FindName(name));

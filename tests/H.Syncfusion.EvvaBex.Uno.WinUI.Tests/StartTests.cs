@@ -6,7 +6,7 @@ using ResourceResolver = Uno.UI.ResourceResolver;
 
 namespace Syncfusion.EvvaBex.Uno.Tests;
 
-/// <summary>Jobs 1 and 2: what the Uno host gets from the library's start.</summary>
+/// <summary>What the Uno host gets from the library's start.</summary>
 public class StartTests
 {
 	public static readonly TheoryData<string> ThemeNames = new() { "ChartArea", "ChartAxis", "ChartSeries", "ChartToolBar", "generic", "Generic.Common", "Generic.Legend", "Generic.Symbol", "ResizableScrollBar", "Resizer" };
