@@ -186,21 +186,21 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 				c121.CreationComplete();
 			});
 			__rootInstance.Children.Add(child_281);
-			var fml = __rootInstance.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((c122) =>
+			var root = __rootInstance.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((c122) =>
 			{
 				c122.CreationComplete();
 			});
-			var fmlir = fml as global::Microsoft.UI.Xaml.DependencyObject;
-			if(fmlir != null)
+			var nameScopeOwner = root as global::Microsoft.UI.Xaml.DependencyObject;
+			if(nameScopeOwner != null)
 			{
-				if(global::Microsoft.UI.Xaml.NameScope.GetNameScope(fmlir) == null)
+				if(global::Microsoft.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
 				{
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(fmlir, nameScope);
-					nameScope.Owner = fmlir;
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
+					nameScope.Owner = nameScopeOwner;
 				}
-				global::Uno.UI.FrameworkElementHelper.AddObjectReference(fmlir, this);
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, this);
 			}
-			return fml;
+			return root;
 		}
 	}
 
@@ -254,21 +254,21 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					}),
 				},
 			};
-			var fml = __rootInstance.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((c126) =>
+			var root = __rootInstance.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply((c126) =>
 			{
 				c126.CreationComplete();
 			});
-			var fmlir = fml as global::Microsoft.UI.Xaml.DependencyObject;
-			if(fmlir != null)
+			var nameScopeOwner = root as global::Microsoft.UI.Xaml.DependencyObject;
+			if(nameScopeOwner != null)
 			{
-				if(global::Microsoft.UI.Xaml.NameScope.GetNameScope(fmlir) == null)
+				if(global::Microsoft.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
 				{
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(fmlir, nameScope);
-					nameScope.Owner = fmlir;
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
+					nameScope.Owner = nameScopeOwner;
 				}
-				global::Uno.UI.FrameworkElementHelper.AddObjectReference(fmlir, this);
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, this);
 			}
-			return fml;
+			return root;
 		}
 	}
 }
