@@ -80,7 +80,7 @@ namespace Syncfusion.UI.Xaml.Charts
                     selectedSegments.Clear();
                     foreach (var index in SelectedSegmentsIndexes)
                     {
-                        selectedSegments.Add((ChartSegment)GetDataPoint(index));
+                        selectedSegments.Add(GetDataPoint(index));
                     }
                     return selectedSegments;
                 }
@@ -303,9 +303,9 @@ namespace Syncfusion.UI.Xaml.Charts
                                 if (oldIndex != -1)
                                 {
                                     eventArgs.PreviousSelectedSegment = this.Segments[0];
-                                    eventArgs.OldPointInfo = this.GetDataPoint(oldIndex); ;
+                                    eventArgs.OldPointInfo = this.GetDataPoint(oldIndex);
                                 }
-                                ((ActualArea as EvvaBex)).OnSelectionChanged(eventArgs);
+                                ActualArea.OnSelectionChanged(eventArgs);
                                 PreviousSelectedIndex = index;
                             }
                             else if (this.Segments.Count == 0)
@@ -326,7 +326,7 @@ namespace Syncfusion.UI.Xaml.Charts
                             eventArgs.OldPointInfo = GetDataPoint(PreviousSelectedIndex);
                         }
 
-                        ((ActualArea as EvvaBex)).OnSelectionChanged(eventArgs);
+                        ActualArea.OnSelectionChanged(eventArgs);
                         OnResetSegment(index);
                         PreviousSelectedIndex = index;
                     }
@@ -395,9 +395,9 @@ namespace Syncfusion.UI.Xaml.Charts
                         if (oldIndex != -1)
                         {
                             eventArgs.PreviousSelectedSegment = this.Segments[0];
-                            eventArgs.OldPointInfo = this.GetDataPoint(oldIndex); ;
+                            eventArgs.OldPointInfo = this.GetDataPoint(oldIndex);
                         }
-                        ((ActualArea as EvvaBex)).OnSelectionChanged(eventArgs);
+                        ActualArea.OnSelectionChanged(eventArgs);
                         PreviousSelectedIndex = newIndex;
                     }
                     else if (this.Segments.Count == 0)
@@ -413,7 +413,7 @@ namespace Syncfusion.UI.Xaml.Charts
                         eventArgs.PreviousSelectedSegment = GetDataPoint(oldIndex);
                         eventArgs.OldPointInfo = GetDataPoint(oldIndex);
                     }
-                    ((ActualArea as EvvaBex)).OnSelectionChanged(eventArgs);
+                    ActualArea.OnSelectionChanged(eventArgs);
                     PreviousSelectedIndex = newIndex;
                 }
             }
