@@ -7,7 +7,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8
 	{
-		private sealed partial class an
+		private sealed partial class VisualStateScope84
 		{
 			internal void Set0()
 			{

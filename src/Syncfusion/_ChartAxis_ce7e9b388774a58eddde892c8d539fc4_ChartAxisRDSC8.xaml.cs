@@ -85,7 +85,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		private sealed partial class VisualStateScope149
 		{
 			public Microsoft.UI.Xaml.VisualState c149;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al parentScope;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope parentScope;
 			public VisualStateScope149()
 			{
 			}

@@ -495,7 +495,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 		}
 
-		private sealed partial class al
+		private sealed partial class TemplateScope
 		{
 			public global::Microsoft.UI.Xaml.NameScope nameScope;
 			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8 aes;

@@ -28,7 +28,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8 
 	{
-		private sealed partial class al
+		private sealed partial class TemplateScope
 		{
 			internal void ApplyHorizontalLargeIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c49)
 			{
@@ -211,25 +211,25 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 										new global::Microsoft.UI.Xaml.VisualState() {
 											Name = "OnView"
 										},
-										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(ahj)),
+										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(ApplyOnView)),
 									ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 										new global::Microsoft.UI.Xaml.VisualState() {
 											Name = "OnFocus"
 										},
-										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(ahu)),
+										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(ApplyOnFocus)),
 									ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 										new global::Microsoft.UI.Xaml.VisualState() {
 											Name = "OnLostFocus"
 										},
-										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(aib)),
+										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(ApplyOnLostFocus)),
 									ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 										new global::Microsoft.UI.Xaml.VisualState() {
 											Name = "OnExit"
 										},
-										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(aim))
+										new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14(ApplyOnExit))
 								}
 							},
-							new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler16(ait))
+							new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler16(ApplyTouchMode))
 					}
 				);
 				c78.CreationComplete();

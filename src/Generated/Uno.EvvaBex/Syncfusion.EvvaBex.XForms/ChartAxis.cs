@@ -4,9 +4,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8 
 	{
-		private sealed partial class al
+		private sealed partial class TemplateScope
 		{
-			internal void ahj(Microsoft.UI.Xaml.VisualState c84)
+			internal void ApplyOnView(Microsoft.UI.Xaml.VisualState c84)
 			{
 				this.nameScope.RegisterName("OnView", c84);
 				this.aes.OnView = c84;

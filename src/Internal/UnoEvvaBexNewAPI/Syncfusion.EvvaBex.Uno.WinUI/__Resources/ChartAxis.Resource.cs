@@ -11,9 +11,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8
 	{
-		private sealed partial class aq
+		private sealed partial class VisualStateScope149
 		{
-			internal void aje()
+			internal void BuildOnExit()
 			{
 				var o23 = c149;
 				o23.Name = @"OnExit"

@@ -4,9 +4,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8
 	{
-		private sealed partial class al
+		private sealed partial class TemplateScope
 		{
-			internal void aim(global::Microsoft.UI.Xaml.VisualState visualState)
+			internal void ApplyOnExit(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName((@"OnExit"), visualState);
 				aes.OnExit = visualState;
@@ -104,12 +104,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					@that.@Storyboard = @__that;
 				});
 			}
-			internal void ait(global::Microsoft.UI.Xaml.VisualStateGroup visualStateGroup)
+			internal void ApplyTouchMode(global::Microsoft.UI.Xaml.VisualStateGroup visualStateGroup)
 			{
 				nameScope.RegisterName((@"TouchMode"), visualStateGroup);
 				aes.TouchMode = visualStateGroup;
 			}
-			internal void aiu(global::Microsoft.UI.Xaml.FrameworkElement sender, object args)
+			internal void OnRootLoading(global::Microsoft.UI.Xaml.FrameworkElement sender, object args)
 			{
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_0);
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_1);
@@ -124,11 +124,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			}
 		}
 
-		private sealed class am
+		private sealed class VisualStateScope81
 		{
 			public global::Microsoft.UI.Xaml.VisualState c81;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al aiv;
-			internal void aiw()
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope aiv;
+			internal void BuildDisabled()
 			{
 				c81.@Name = (@"Disabled");
 				var @that = c81;
@@ -148,16 +148,16 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			}
 		}
 
-		private sealed partial class an
+		private sealed partial class VisualStateScope84
 		{
 			public global::Microsoft.UI.Xaml.VisualState c84;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al aix;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope aix;
 		}
 
-		private sealed partial class aq
+		private sealed partial class VisualStateScope149
 		{
 			public global::Microsoft.UI.Xaml.VisualState c149;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.al ajd;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope ajd;
 		}
 	}
 }

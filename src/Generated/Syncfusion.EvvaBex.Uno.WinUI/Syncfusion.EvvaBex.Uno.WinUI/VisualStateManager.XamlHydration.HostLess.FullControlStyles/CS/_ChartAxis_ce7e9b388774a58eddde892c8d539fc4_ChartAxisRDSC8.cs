@@ -9,12 +9,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
     /// </summary>
     internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8
     {
-        private sealed partial class al
+        private sealed partial class TemplateScope
         {
             /// <summary>
             /// Registers the OnLostFocus state and builds its storyboard on first use.
             /// </summary>
-            internal void aib(VisualState state)
+            internal void ApplyOnLostFocus(VisualState state)
             {
                 nameScope.RegisterName("OnLostFocus", state);
                 aes.OnLostFocus = state;
