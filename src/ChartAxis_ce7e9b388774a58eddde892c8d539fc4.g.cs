@@ -35,7 +35,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -52,7 +52,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -69,7 +69,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -86,7 +86,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -103,7 +103,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -120,7 +120,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -142,7 +142,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "HorizontalThumbHand1");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._HorizontalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._HorizontalThumbHand1Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -164,7 +164,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "HorizontalThumbHand2");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._HorizontalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._HorizontalThumbHand2Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -186,7 +186,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "VerticalThumbHand1");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._VerticalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._VerticalThumbHand1Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -208,7 +208,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames properties) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(properties, "VerticalThumbHand2");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, aix.aes._VerticalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(properties, parentScope.namedParts._VerticalThumbHand2Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(properties, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						}))
 					}

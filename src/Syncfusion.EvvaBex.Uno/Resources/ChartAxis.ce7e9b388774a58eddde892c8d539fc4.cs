@@ -498,14 +498,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		private sealed partial class TemplateScope
 		{
 			public global::Microsoft.UI.Xaml.NameScope nameScope;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8 aes;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15 aev;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 aey, aez, afa, afb, afc, afd, afe, aff, afg, afh, afj, afk, afl, afm, afn, afo, afq, afr, afs, aft, afu, afv, afw, afx, afy, afz, agb, agc, agd, age, agf, agg;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8 namedParts;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15 DisabledRootOpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewVerticalThumbTranslateXTarget, OnViewVerticalThumbTranslateYTarget, OnViewVerticalThumbScaleXTarget, OnViewHorizontalThumbTranslateXTarget, OnViewHorizontalThumbTranslateYTarget, OnViewHorizontalThumbScaleYTarget, OnViewHorizontalThumbHand1OpacityTarget, OnViewHorizontalThumbHand2OpacityTarget, OnViewVerticalThumbHand1OpacityTarget, OnViewVerticalThumbHand2OpacityTarget, OnFocusVerticalThumbTranslateXTarget, OnFocusVerticalThumbTranslateYTarget, OnFocusVerticalThumbScaleXTarget, OnFocusHorizontalThumbTranslateXTarget, OnFocusHorizontalThumbTranslateYTarget, OnFocusHorizontalThumbScaleYTarget, OnLostFocusHorizontalThumbHand1OpacityTarget, OnLostFocusHorizontalThumbHand2OpacityTarget, OnLostFocusVerticalThumbHand1OpacityTarget, OnLostFocusVerticalThumbHand2OpacityTarget, OnLostFocusVerticalThumbTranslateXTarget, OnLostFocusVerticalThumbTranslateYTarget, OnLostFocusVerticalThumbScaleXTarget, OnLostFocusHorizontalThumbTranslateXTarget, OnLostFocusHorizontalThumbTranslateYTarget, OnLostFocusHorizontalThumbScaleYTarget, OnExitVerticalThumbTranslateXTarget, OnExitVerticalThumbTranslateYTarget, OnExitVerticalThumbScaleXTarget, OnExitHorizontalThumbTranslateXTarget, OnExitHorizontalThumbTranslateYTarget, OnExitHorizontalThumbScaleYTarget;
 
 			internal void ApplyHorizontalSmallDecrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c34)
 			{
 				nameScope.RegisterName(@"HorizontalSmallDecrease", (object) c34);
-				aes.HorizontalSmallDecrease = c34;
+				namedParts.HorizontalSmallDecrease = c34;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c34,(int) 0);
 				c34.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "ScrollButtonVisibility", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				c34.CreationComplete();
@@ -514,55 +514,55 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyHorizontalLargeDecrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c35)
 			{
 				nameScope.RegisterName(@"HorizontalLargeDecrease", (object) c35);
-				aes.HorizontalLargeDecrease = c35;
+				namedParts.HorizontalLargeDecrease = c35;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c35,(int) 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c35, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_0 = c35;
+				namedParts._component_0 = c35;
 				c35.CreationComplete();
 			}
 
 			internal void ApplyHorizontalNearHandContent(global::Microsoft.UI.Xaml.Controls.ContentControl c37)
 			{
 				nameScope.RegisterName(@"HorizontalNearHandContent", (object) c37);
-				aes.HorizontalNearHandContent = c37;
+				namedParts.HorizontalNearHandContent = c37;
 				c37.CreationComplete();
 			}
 
 			internal void ApplyHorizontalThumbHand1(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c40)
 			{
 				nameScope.RegisterName(@"HorizontalThumbHand1", (object) c40);
-				aes.HorizontalThumbHand1 = c40;
+				namedParts.HorizontalThumbHand1 = c40;
 				c40.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c40, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalNearThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_1 = c40;
+				namedParts._component_1 = c40;
 				c40.CreationComplete();
 			}
 
 			internal void ApplyHorizontalThumb(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c42)
 			{
 				nameScope.RegisterName(@"HorizontalThumb", (object) c42);
-				aes.HorizontalThumb = c42;
+				namedParts.HorizontalThumb = c42;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c42,(int) 3);
 				c42.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c42, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_2 = c42;
+				namedParts._component_2 = c42;
 				c42.CreationComplete();
 			}
 
 			internal void ApplyHorizontalFarHandContent(global::Microsoft.UI.Xaml.Controls.ContentControl c44)
 			{
 				nameScope.RegisterName(@"HorizontalFarHandContent", (object) c44);
-				aes.HorizontalFarHandContent = c44;
+				namedParts.HorizontalFarHandContent = c44;
 				c44.CreationComplete();
 			}
 
 			internal void ApplyHorizontalThumbHand2(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c47)
 			{
 				nameScope.RegisterName(@"HorizontalThumbHand2", (object) c47);
-				aes.HorizontalThumbHand2 = c47;
+				namedParts.HorizontalThumbHand2 = c47;
 				c47.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c47, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalFarThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_3 = c47;
+				namedParts._component_3 = c47;
 				c47.CreationComplete();
 			}
 		}

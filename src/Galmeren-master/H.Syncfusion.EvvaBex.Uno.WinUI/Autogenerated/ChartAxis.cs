@@ -33,10 +33,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyHorizontalLargeIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c49)
 			{
 				nameScope.RegisterName("HorizontalLargeIncrease", c49);
-				aes.HorizontalLargeIncrease = c49;
+				namedParts.HorizontalLargeIncrease = c49;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c49, 5);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c49, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_4 = c49;
+				namedParts._component_4 = c49;
 
 				c49.CreationComplete();
 			}
@@ -44,7 +44,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyHorizontalSmallIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c50)
 			{
 				nameScope.RegisterName("HorizontalSmallIncrease", c50);
-				aes.HorizontalSmallIncrease = c50;
+				namedParts.HorizontalSmallIncrease = c50;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c50, 6);
 				c50.SetBinding(
 					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty,
@@ -60,7 +60,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyHorizontalRoot(global::Microsoft.UI.Xaml.Controls.Grid c51)
 			{
 				nameScope.RegisterName("HorizontalRoot", c51);
-				aes.HorizontalRoot = c51;
+				namedParts.HorizontalRoot = c51;
 
 				c51.CreationComplete();
 			}
@@ -68,7 +68,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalSmallDecrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c60)
 			{
 				nameScope.RegisterName("VerticalSmallDecrease", c60);
-				aes.VerticalSmallDecrease = c60;
+				namedParts.VerticalSmallDecrease = c60;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c60, 6);
 				c60.SetBinding(
 					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty,
@@ -84,10 +84,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalLargeDecrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c61)
 			{
 				nameScope.RegisterName("VerticalLargeDecrease", c61);
-				aes.VerticalLargeDecrease = c61;
+				namedParts.VerticalLargeDecrease = c61;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c61, 5);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_5 = c61;
+				namedParts._component_5 = c61;
 
 				c61.CreationComplete();
 			}
@@ -95,7 +95,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalNearHandContent(global::Microsoft.UI.Xaml.Controls.ContentControl c63)
 			{
 				nameScope.RegisterName("VerticalNearHandContent", c63);
-				aes.VerticalNearHandContent = c63;
+				namedParts.VerticalNearHandContent = c63;
 
 				c63.CreationComplete();
 			}
@@ -103,9 +103,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalThumbHand1(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c66)
 			{
 				nameScope.RegisterName("VerticalThumbHand1", c66);
-				aes.VerticalThumbHand1 = c66;
+				namedParts.VerticalThumbHand1 = c66;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c66, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalNearThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_6 = c66;
+				namedParts._component_6 = c66;
 
 				c66.CreationComplete();
 			}
@@ -113,10 +113,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalThumb(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c68)
 			{
 				nameScope.RegisterName("VerticalThumb", c68);
-				aes.VerticalThumb = c68;
+				namedParts.VerticalThumb = c68;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c68, 3);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c68, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_7 = c68;
+				namedParts._component_7 = c68;
 
 				c68.CreationComplete();
 			}
@@ -124,7 +124,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalFarHandContent(global::Microsoft.UI.Xaml.Controls.ContentControl c70)
 			{
 				nameScope.RegisterName("VerticalFarHandContent", c70);
-				aes.VerticalFarHandContent = c70;
+				namedParts.VerticalFarHandContent = c70;
 
 				c70.CreationComplete();
 			}
@@ -132,9 +132,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalThumbHand2(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c73)
 			{
 				nameScope.RegisterName("VerticalThumbHand2", c73);
-				aes.VerticalThumbHand2 = c73;
+				namedParts.VerticalThumbHand2 = c73;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c73, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalFarThumbTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_8 = c73;
+				namedParts._component_8 = c73;
 
 				c73.CreationComplete();
 			}
@@ -142,10 +142,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalLargeIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c75)
 			{
 				nameScope.RegisterName("VerticalLargeIncrease", c75);
-				aes.VerticalLargeIncrease = c75;
+				namedParts.VerticalLargeIncrease = c75;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c75, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c75, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "VerticalRepeatButtonTemplate1", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				aes._component_9 = c75;
+				namedParts._component_9 = c75;
 
 				c75.CreationComplete();
 			}
@@ -153,7 +153,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalSmallIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c76)
 			{
 				nameScope.RegisterName("VerticalSmallIncrease", c76);
-				aes.VerticalSmallIncrease = c76;
+				namedParts.VerticalSmallIncrease = c76;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c76, 0);
 				c76.SetBinding(
 					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty,
@@ -169,7 +169,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyVerticalRoot(global::Microsoft.UI.Xaml.Controls.Grid c77)
 			{
 				nameScope.RegisterName("VerticalRoot", c77);
-				aes.VerticalRoot = c77;
+				namedParts.VerticalRoot = c77;
 
 				c77.CreationComplete();
 			}
@@ -177,7 +177,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyRoot(global::Microsoft.UI.Xaml.Controls.Grid c78)
 			{
 				nameScope.RegisterName("Root", c78);
-				aes.Root = c78;
+				namedParts.Root = c78;
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(
 					c78, 
 					new global::Microsoft.UI.Xaml.VisualStateGroup[] {
@@ -238,19 +238,19 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyNormal(global::Microsoft.UI.Xaml.VisualState c79)
 			{
 				nameScope.RegisterName("Normal", c79);
-				aes.Normal = c79;
+				namedParts.Normal = c79;
 			}
 
 			internal void ApplyMouseOver(global::Microsoft.UI.Xaml.VisualState c80)
 			{
 				nameScope.RegisterName("MouseOver", c80);
-				aes.MouseOver = c80;
+				namedParts.MouseOver = c80;
 			}
 
 			internal void ApplyDisabled(global::Microsoft.UI.Xaml.VisualState c81)
 			{
 				nameScope.RegisterName("Disabled", c81);
-				aes.Disabled = c81;
+				namedParts.Disabled = c81;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 					c81,
 					() =>
@@ -266,7 +266,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15(c82 =>
 								{
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c82, "Root");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c82, aes._RootSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c82, namedParts._RootSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c82, "Opacity");
 								}))
 						} };
@@ -277,7 +277,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyCommonStates(global::Microsoft.UI.Xaml.VisualStateGroup c83)
 			{
 				nameScope.RegisterName("CommonStates", c83);
-				aes.CommonStates = c83;
+				namedParts.CommonStates = c83;
 			}
 		}
 	}

@@ -9,7 +9,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void ApplyOnView(Microsoft.UI.Xaml.VisualState c84)
 			{
 				this.nameScope.RegisterName("OnView", c84);
-				this.aes.OnView = c84;
+				this.namedParts.OnView = c84;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c84, () =>
 				{
 					c84.Name = "OnView";
@@ -27,10 +27,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					d.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(e, aey ?? (aey = (c86) =>
+					(e, OnViewVerticalThumbTranslateXTarget ?? (OnViewVerticalThumbTranslateXTarget = (c86) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c86, "VerticalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c86, aes._VerticalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c86, namedParts._VerticalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c86, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					)));
@@ -46,10 +46,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					n.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(o, aez ?? (aez = (c88) =>
+					(o, OnViewVerticalThumbTranslateYTarget ?? (OnViewVerticalThumbTranslateYTarget = (c88) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c88, "VerticalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c88, aes._VerticalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c88, namedParts._VerticalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c88, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					)));
@@ -65,10 +65,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					y.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(z, afa ?? (afa = (c90) =>
+					(z, OnViewVerticalThumbScaleXTarget ?? (OnViewVerticalThumbScaleXTarget = (c90) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c90, "VerticalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c90, aes._VerticalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c90, namedParts._VerticalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c90, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 					}
 					)));
@@ -84,10 +84,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					cw.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(dr, afb ?? (afb = (c92) =>
+					(dr, OnViewHorizontalThumbTranslateXTarget ?? (OnViewHorizontalThumbTranslateXTarget = (c92) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c92, "HorizontalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92, aes._HorizontalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c92, namedParts._HorizontalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c92, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					)));
@@ -103,10 +103,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					ef.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(eg, afc ?? (afc = (c94) =>
+					(eg, OnViewHorizontalThumbTranslateYTarget ?? (OnViewHorizontalThumbTranslateYTarget = (c94) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c94, "HorizontalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c94, aes._HorizontalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c94, namedParts._HorizontalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c94, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					)));
@@ -122,10 +122,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					ek.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(el, afd ?? (afd = (c96) =>
+					(el, OnViewHorizontalThumbScaleYTarget ?? (OnViewHorizontalThumbScaleYTarget = (c96) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c96, "HorizontalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c96, aes._HorizontalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c96, namedParts._HorizontalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c96, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 					}
 					)));
@@ -147,10 +147,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					eo.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(ep, afe ?? (afe = (c99) =>
+					(ep, OnViewHorizontalThumbHand1OpacityTarget ?? (OnViewHorizontalThumbHand1OpacityTarget = (c99) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c99, "HorizontalThumbHand1");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c99, aes._HorizontalThumbHand1Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c99, namedParts._HorizontalThumbHand1Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c99, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					)));
@@ -172,10 +172,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					ev.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(ew, aff ?? (aff = (c102) =>
+					(ew, OnViewHorizontalThumbHand2OpacityTarget ?? (OnViewHorizontalThumbHand2OpacityTarget = (c102) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c102, "HorizontalThumbHand2");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c102, aes._HorizontalThumbHand2Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c102, namedParts._HorizontalThumbHand2Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c102, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					)));
@@ -197,10 +197,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					fa.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(fb, afg ?? (afg = (c105) =>
+					(fb, OnViewVerticalThumbHand1OpacityTarget ?? (OnViewVerticalThumbHand1OpacityTarget = (c105) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c105, "VerticalThumbHand1");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c105, aes._VerticalThumbHand1Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c105, namedParts._VerticalThumbHand1Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c105, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					)));
@@ -222,10 +222,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					}
 					ff.Add(
 					global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
-					(fg, afh ?? (afh = (c108) =>
+					(fg, OnViewVerticalThumbHand2OpacityTarget ?? (OnViewVerticalThumbHand2OpacityTarget = (c108) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c108, "VerticalThumbHand2");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c108, aes._VerticalThumbHand2Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c108, namedParts._VerticalThumbHand2Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c108, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					)));

@@ -6,7 +6,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_66)
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			var __that = new TemplateScope { nameScope = nameScope, aes = this };
+			var __that = new TemplateScope { nameScope = nameScope, namedParts = this };
 			var __rootInstance = default(global::Microsoft.UI.Xaml.UIElement);
 
 			Microsoft.UI.Xaml.Controls.Grid __Grid_216 = default(Microsoft.UI.Xaml.Controls.Grid);

@@ -41,13 +41,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				};
 				o28.
 				Add(o30);
-				var x108 = ajd.agb;
+				var x108 = parentScope.OnExitVerticalThumbTranslateXTarget;
 				if (x108 == null)
 				{
-					ajd.agb = x108 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
+					parentScope.OnExitVerticalThumbTranslateXTarget = x108 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
 					{
 						Storyboard.SetTargetName(timeline, @"VerticalThumb");
-						Storyboard.SetTarget(timeline, ajd.aes._VerticalThumbSubject);
+						Storyboard.SetTarget(timeline, parentScope.namedParts._VerticalThumbSubject);
 						Storyboard.SetTargetProperty(timeline, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					});
 				}
@@ -75,13 +75,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				};
 				o33.
 				Add(o35);
-				var x112 = ajd.agc;
+				var x112 = parentScope.OnExitVerticalThumbTranslateYTarget;
 				if (x112 == null)
 				{
-					ajd.agc = x112 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
+					parentScope.OnExitVerticalThumbTranslateYTarget = x112 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
 					{
 						Storyboard.SetTargetName(timeline, @"VerticalThumb");
-						Storyboard.SetTarget(timeline, ajd.aes._VerticalThumbSubject);
+						Storyboard.SetTarget(timeline, parentScope.namedParts._VerticalThumbSubject);
 						Storyboard.SetTargetProperty(timeline, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					});
 				}
@@ -109,13 +109,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				};
 				o38.
 				Add(o40);
-				var x116 = ajd.agd;
+				var x116 = parentScope.OnExitVerticalThumbScaleXTarget;
 				if (x116 == null)
 				{
-					ajd.agd = x116 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
+					parentScope.OnExitVerticalThumbScaleXTarget = x116 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
 					{
 						Storyboard.SetTargetName(timeline, @"VerticalThumb");
-						Storyboard.SetTarget(timeline, ajd.aes._VerticalThumbSubject);
+						Storyboard.SetTarget(timeline, parentScope.namedParts._VerticalThumbSubject);
 						Storyboard.SetTargetProperty(timeline, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 					});
 				}
@@ -143,13 +143,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				};
 				o43.
 				Add(o45);
-				var x120 = ajd.age;
+				var x120 = parentScope.OnExitHorizontalThumbTranslateXTarget;
 				if (x120 == null)
 				{
-					ajd.age = x120 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
+					parentScope.OnExitHorizontalThumbTranslateXTarget = x120 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
 					{
 						Storyboard.SetTargetName(timeline, @"HorizontalThumb");
-						Storyboard.SetTarget(timeline, ajd.aes._HorizontalThumbSubject);
+						Storyboard.SetTarget(timeline, parentScope.namedParts._HorizontalThumbSubject);
 						Storyboard.SetTargetProperty(timeline, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					});
 				}
@@ -177,13 +177,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				};
 				o48.
 				Add(o50);
-				var x124 = ajd.agf;
+				var x124 = parentScope.OnExitHorizontalThumbTranslateYTarget;
 				if (x124 == null)
 				{
-					ajd.agf = x124 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
+					parentScope.OnExitHorizontalThumbTranslateYTarget = x124 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
 					{
 						Storyboard.SetTargetName(timeline, @"HorizontalThumb");
-						Storyboard.SetTarget(timeline, ajd.aes._HorizontalThumbSubject);
+						Storyboard.SetTarget(timeline, parentScope.namedParts._HorizontalThumbSubject);
 						Storyboard.SetTargetProperty(timeline, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					});
 				}
@@ -211,13 +211,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				};
 				o53.
 				Add(o55);
-				var x128 = ajd.agg;
+				var x128 = parentScope.OnExitHorizontalThumbScaleYTarget;
 				if (x128 == null)
 				{
-					ajd.agg = x128 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
+					parentScope.OnExitHorizontalThumbScaleYTarget = x128 = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((DoubleAnimationUsingKeyFrames timeline) =>
 					{
 						Storyboard.SetTargetName(timeline, @"HorizontalThumb");
-						Storyboard.SetTarget(timeline, ajd.aes._HorizontalThumbSubject);
+						Storyboard.SetTarget(timeline, parentScope.namedParts._HorizontalThumbSubject);
 						Storyboard.SetTargetProperty(timeline, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 					});
 				}

@@ -9,7 +9,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyOnExit(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName((@"OnExit"), visualState);
-				aes.OnExit = visualState;
+				namedParts.OnExit = visualState;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 				{
 					visualState.@Name = (@"OnExit");
@@ -24,10 +24,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					ed9.@Value = 0;
 					ed9.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
 					kf8.Add(ed9);
-					var c151 = this.agb ?? (this.agb = self =>
+					var c151 = this.OnExitVerticalThumbTranslateXTarget ?? (this.OnExitVerticalThumbTranslateXTarget = self =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, namedParts.@_VerticalThumbSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)"));
 					});
 					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da2, c151)); ;
@@ -38,10 +38,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					ed11.@Value = 0;
 					ed11.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
 					kf10.Add(ed11);
-					var c153 = this.agc ?? (this.agc = self =>
+					var c153 = this.OnExitVerticalThumbTranslateYTarget ?? (this.OnExitVerticalThumbTranslateYTarget = self =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, namedParts.@_VerticalThumbSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)"));
 					});
 					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da3, c153)); ;
@@ -52,10 +52,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					ed13.@Value = 1;
 					ed13.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
 					kf12.Add(ed13);
-					var c155 = this.agd ?? (this.agd = self =>
+					var c155 = this.OnExitVerticalThumbScaleXTarget ?? (this.OnExitVerticalThumbScaleXTarget = self =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"VerticalThumb"));
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_VerticalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, namedParts.@_VerticalThumbSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)"));
 					});
 					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da4, c155)); ;
@@ -66,10 +66,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					ed15.@Value = 0;
 					ed15.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
 					kf14.Add(ed15);
-					var c157 = this.age ?? (this.age = self =>
+					var c157 = this.OnExitHorizontalThumbTranslateXTarget ?? (this.OnExitHorizontalThumbTranslateXTarget = self =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, namedParts.@_HorizontalThumbSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)"));
 					});
 					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da5, c157)); ;
@@ -80,10 +80,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					ed17.@Value = 0;
 					ed17.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
 					kf16.Add(ed17);
-					var c159 = this.agf ?? (this.agf = self =>
+					var c159 = this.OnExitHorizontalThumbTranslateYTarget ?? (this.OnExitHorizontalThumbTranslateYTarget = self =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, namedParts.@_HorizontalThumbSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)"));
 					});
 					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da6, c159)); ;
@@ -94,10 +94,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 					ed19.@Value = 1;
 					ed19.@EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase(){};
 					kf18.Add(ed19);
-					var c161 = this.agg ?? (this.agg = self =>
+					var c161 = this.OnExitHorizontalThumbScaleYTarget ?? (this.OnExitHorizontalThumbScaleYTarget = self =>
 					{
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"HorizontalThumb"));
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aes.@_HorizontalThumbSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, namedParts.@_HorizontalThumbSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)"));
 					});
 					 tc1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da7, c161)); ;
@@ -107,27 +107,27 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyTouchMode(global::Microsoft.UI.Xaml.VisualStateGroup visualStateGroup)
 			{
 				nameScope.RegisterName((@"TouchMode"), visualStateGroup);
-				aes.TouchMode = visualStateGroup;
+				namedParts.TouchMode = visualStateGroup;
 			}
 			internal void OnRootLoading(global::Microsoft.UI.Xaml.FrameworkElement sender, object args)
 			{
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_0);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_1);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_2);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_3);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_4);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_5);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_6);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_7);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_8);
-				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(aes._component_9);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_0);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_1);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_2);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_3);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_5);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_6);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_7);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_8);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(namedParts._component_9);
 			}
 		}
 
 		private sealed class VisualStateScope81
 		{
 			public global::Microsoft.UI.Xaml.VisualState c81;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope aiv;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope parentScope;
 			internal void BuildDisabled()
 			{
 				c81.@Name = (@"Disabled");
@@ -137,10 +137,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 				var tc20 = @__that.Children;
 				var da21 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation(){To = (double?)(0.5)};
 				da21.@Duration = new global::Microsoft.UI.Xaml.Duration(System.TimeSpan.FromTicks(0));
-				var c82 = this.aiv.aev ?? (this.aiv.aev = self =>
+				var c82 = this.parentScope.DisabledRootOpacityTarget ?? (this.parentScope.DisabledRootOpacityTarget = self =>
 				{
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(self, (@"Root"));
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, aiv.aes.@_RootSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(self, parentScope.namedParts.@_RootSubject);
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(self, (@"Opacity"));
 				});
 				tc20.Add(global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(da21, c82)); ;
@@ -151,13 +151,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		private sealed partial class VisualStateScope84
 		{
 			public global::Microsoft.UI.Xaml.VisualState c84;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope aix;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope parentScope;
 		}
 
 		private sealed partial class VisualStateScope149
 		{
 			public global::Microsoft.UI.Xaml.VisualState c149;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope ajd;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8.TemplateScope parentScope;
 		}
 	}
 }

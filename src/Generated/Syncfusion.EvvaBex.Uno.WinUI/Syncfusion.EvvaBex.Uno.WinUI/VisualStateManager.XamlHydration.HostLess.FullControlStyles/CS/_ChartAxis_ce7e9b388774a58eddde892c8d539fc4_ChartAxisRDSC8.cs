@@ -17,121 +17,121 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
             internal void ApplyOnLostFocus(VisualState state)
             {
                 nameScope.RegisterName("OnLostFocus", state);
-                aes.OnLostFocus = state;
+                namedParts.OnLostFocus = state;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "OnLostFocus";
                     var storyboard = new Storyboard();
 
-                    if (afq == null)
+                    if (OnLostFocusHorizontalThumbHand1OpacityTarget == null)
                     {
-                        afq = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusHorizontalThumbHand1OpacityTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "HorizontalThumbHand1");
-                            Storyboard.SetTarget(animation, aes._HorizontalThumbHand1Subject);
+                            Storyboard.SetTarget(animation, namedParts._HorizontalThumbHand1Subject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), afq));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusHorizontalThumbHand1OpacityTarget));
 
-                    if (afr == null)
+                    if (OnLostFocusHorizontalThumbHand2OpacityTarget == null)
                     {
-                        afr = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusHorizontalThumbHand2OpacityTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "HorizontalThumbHand2");
-                            Storyboard.SetTarget(animation, aes._HorizontalThumbHand2Subject);
+                            Storyboard.SetTarget(animation, namedParts._HorizontalThumbHand2Subject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), afr));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusHorizontalThumbHand2OpacityTarget));
 
-                    if (afs == null)
+                    if (OnLostFocusVerticalThumbHand1OpacityTarget == null)
                     {
-                        afs = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusVerticalThumbHand1OpacityTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "VerticalThumbHand1");
-                            Storyboard.SetTarget(animation, aes._VerticalThumbHand1Subject);
+                            Storyboard.SetTarget(animation, namedParts._VerticalThumbHand1Subject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), afs));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusVerticalThumbHand1OpacityTarget));
 
-                    if (aft == null)
+                    if (OnLostFocusVerticalThumbHand2OpacityTarget == null)
                     {
-                        aft = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusVerticalThumbHand2OpacityTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "VerticalThumbHand2");
-                            Storyboard.SetTarget(animation, aes._VerticalThumbHand2Subject);
+                            Storyboard.SetTarget(animation, namedParts._VerticalThumbHand2Subject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), aft));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusVerticalThumbHand2OpacityTarget));
 
-                    if (afu == null)
+                    if (OnLostFocusVerticalThumbTranslateXTarget == null)
                     {
-                        afu = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusVerticalThumbTranslateXTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "VerticalThumb");
-                            Storyboard.SetTarget(animation, aes._VerticalThumbSubject);
+                            Storyboard.SetTarget(animation, namedParts._VerticalThumbSubject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), afu));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusVerticalThumbTranslateXTarget));
 
-                    if (afv == null)
+                    if (OnLostFocusVerticalThumbTranslateYTarget == null)
                     {
-                        afv = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusVerticalThumbTranslateYTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "VerticalThumb");
-                            Storyboard.SetTarget(animation, aes._VerticalThumbSubject);
+                            Storyboard.SetTarget(animation, namedParts._VerticalThumbSubject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), afv));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusVerticalThumbTranslateYTarget));
 
-                    if (afw == null)
+                    if (OnLostFocusVerticalThumbScaleXTarget == null)
                     {
-                        afw = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusVerticalThumbScaleXTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "VerticalThumb");
-                            Storyboard.SetTarget(animation, aes._VerticalThumbSubject);
+                            Storyboard.SetTarget(animation, namedParts._VerticalThumbSubject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(1d), afw));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(1d), OnLostFocusVerticalThumbScaleXTarget));
 
-                    if (afx == null)
+                    if (OnLostFocusHorizontalThumbTranslateXTarget == null)
                     {
-                        afx = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusHorizontalThumbTranslateXTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "HorizontalThumb");
-                            Storyboard.SetTarget(animation, aes._HorizontalThumbSubject);
+                            Storyboard.SetTarget(animation, namedParts._HorizontalThumbSubject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), afx));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusHorizontalThumbTranslateXTarget));
 
-                    if (afy == null)
+                    if (OnLostFocusHorizontalThumbTranslateYTarget == null)
                     {
-                        afy = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusHorizontalThumbTranslateYTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "HorizontalThumb");
-                            Storyboard.SetTarget(animation, aes._HorizontalThumbSubject);
+                            Storyboard.SetTarget(animation, namedParts._HorizontalThumbSubject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), afy));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(0d), OnLostFocusHorizontalThumbTranslateYTarget));
 
-                    if (afz == null)
+                    if (OnLostFocusHorizontalThumbScaleYTarget == null)
                     {
-                        afz = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
+                        OnLostFocusHorizontalThumbScaleYTarget = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18(animation =>
                         {
                             Storyboard.SetTargetName(animation, "HorizontalThumb");
-                            Storyboard.SetTarget(animation, aes._HorizontalThumbSubject);
+                            Storyboard.SetTarget(animation, namedParts._HorizontalThumbSubject);
                             Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
                         });
                     }
-                    storyboard.Children.Add(ApplyTarget(CreateAnimation(1d), afz));
+                    storyboard.Children.Add(ApplyTarget(CreateAnimation(1d), OnLostFocusHorizontalThumbScaleYTarget));
 
                     state.Storyboard = storyboard;
                 });
