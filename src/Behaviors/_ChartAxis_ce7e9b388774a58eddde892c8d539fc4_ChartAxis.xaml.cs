@@ -19,9 +19,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
 	{
-		private sealed partial class bw
+		private sealed partial class TemplateScope
 		{
-			internal void aus(global::Microsoft.UI.Xaml.VisualState visualState)
+			internal void BuildOnLostFocus(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				this.nameScope.RegisterName("OnLostFocus", (object) visualState);
 				this.arj.OnLostFocus = (global::Microsoft.UI.Xaml.VisualState) visualState;

@@ -13,16 +13,16 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
 	{
-		private sealed class ca
+		private sealed class VisualStateScope374
 		{
 			public global::Microsoft.UI.Xaml.VisualState c374;
-			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.bw avq;
+			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.TemplateScope avq;
 
-			public ca()
+			public VisualStateScope374()
 			{
 			}
 
-			internal void avr()
+			internal void BuildOnFocus()
 			{
 				c374.Name = (string)(object)@"OnFocus";
 				global::Microsoft.UI.Xaml.VisualState cv = c374;
@@ -182,12 +182,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 		}
 
-		private sealed partial class cb
+		private sealed partial class VisualStateScope393
 		{
 			public global::Microsoft.UI.Xaml.VisualState c393;
-			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.bw avs;
+			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.TemplateScope avs;
 
-			public cb()
+			public VisualStateScope393()
 			{
 			}
 		}

@@ -362,7 +362,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		{
 		}
 
-		private sealed partial class bw
+		private sealed partial class TemplateScope
 		{
 			public Microsoft.UI.Xaml.NameScope nameScope;
 			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30 arj;
@@ -409,7 +409,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 asy;
 			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler16 asz;
 
-			public bw()
+			public TemplateScope()
 			{
 			}
 

@@ -2,9 +2,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
 	{
-		private sealed partial class bw
+		private sealed partial class TemplateScope
 		{
-			internal void aul(global::Microsoft.UI.Xaml.VisualState c374)
+			internal void BuildOnFocus(global::Microsoft.UI.Xaml.VisualState c374)
 			{
 				nameScope.RegisterName(@"OnFocus", c374);
 				arj.OnFocus = c374;

@@ -5,7 +5,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_88)
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			var __that = new bw { nameScope = nameScope, arj = this };
+			var __that = new TemplateScope { nameScope = nameScope, arj = this };
 			global::Microsoft.UI.Xaml.Controls.Grid ctx_400_1 = default;
 			ctx_400_1 = new global::Microsoft.UI.Xaml.Controls.Grid()
 			{
@@ -178,8 +178,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ati));
-				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atj));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalSmallIncrease));
+				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyHorizontalRoot));
 				c305.Children.Add(new global::Microsoft.UI.Xaml.Controls.Grid()
 				{
 					IsParsing = true,
@@ -232,7 +232,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atk));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalSmallDecrease));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
 					{
 						IsParsing = true,
@@ -241,7 +241,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atl));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalLargeDecrease));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Canvas()
 					{
 						IsParsing = true,
@@ -260,7 +260,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c327.CreationComplete();
 							}),
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atm));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalNearHandContent));
 						c332.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
 						{
 							IsParsing = true,
@@ -284,7 +284,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								},
 							},
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atn));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalThumbHand1));
 					}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(c332 =>
 					{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c332, 4);
@@ -299,7 +299,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						MinHeight = (0.0),
 						RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5),
 						RenderTransform = new global::Microsoft.UI.Xaml.Media.CompositeTransform(),
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ato));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalThumb));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Canvas()
 					{
 						IsParsing = true,
@@ -318,7 +318,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								c334.CreationComplete();
 							}),
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atp));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalFarHandContent));
 						c339.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.Thumb()
 						{
 							IsParsing = true,
@@ -342,7 +342,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								},
 							},
 							
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atq));
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalThumbHand2));
 					}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(c339 =>
 					{
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c339, 2);
@@ -357,7 +357,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						IsTabStop = false,
 						
 						Opacity = (0.0),
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atr));
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalLargeIncrease));
 					c316.Children.Add(new global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton()
 					{
 						IsParsing = true,
@@ -367,12 +367,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						Interval = 50,
 						IsTabStop = false,
 						
-					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ats));
-				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.att));
-			}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.atu);
+					}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalSmallIncrease));
+				}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyVerticalRoot));
+			}).ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(__that.ApplyRoot);
 			if ((ctx_400_1 as global::Microsoft.UI.Xaml.FrameworkElement) is global::Microsoft.UI.Xaml.FrameworkElement element_rootInstance)
 			{
-				element_rootInstance.Loading += __that.avl;
+				element_rootInstance.Loading += __that.OnLoading;
 			}
 			if (ctx_400_1 is global::Microsoft.UI.Xaml.DependencyObject dependencyObject_rootInstance)
 			{

@@ -16,9 +16,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
 	{
-		private sealed partial class bz
+		private sealed partial class VisualStateScope349
 		{
-			internal void avp()
+			internal void BuildOnView()
 			{
 				c349.Name = "OnView";
 				c349.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard

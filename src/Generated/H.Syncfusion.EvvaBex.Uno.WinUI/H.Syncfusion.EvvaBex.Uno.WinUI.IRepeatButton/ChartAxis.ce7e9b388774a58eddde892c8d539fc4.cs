@@ -11,9 +11,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
 	{
-		private sealed partial class bw
+		private sealed partial class TemplateScope
 		{
-			internal void ati(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c315)
+			internal void ApplyHorizontalSmallIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c315)
 			{
 				nameScope.RegisterName("HorizontalSmallIncrease", c315);
 				arj.HorizontalSmallIncrease = c315;
@@ -22,14 +22,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c315.CreationComplete();
 			}
 
-			internal void atj(global::Microsoft.UI.Xaml.Controls.Grid c316)
+			internal void ApplyHorizontalRoot(global::Microsoft.UI.Xaml.Controls.Grid c316)
 			{
 				nameScope.RegisterName("HorizontalRoot", c316);
 				arj.HorizontalRoot = c316;
 				c316.CreationComplete();
 			}
 
-			internal void atk(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c325)
+			internal void ApplyVerticalSmallDecrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c325)
 			{
 				nameScope.RegisterName("VerticalSmallDecrease", c325);
 				arj.VerticalSmallDecrease = c325;
@@ -38,7 +38,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c325.CreationComplete();
 			}
 
-			internal void atl(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c326)
+			internal void ApplyVerticalLargeDecrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c326)
 			{
 				nameScope.RegisterName("VerticalLargeDecrease", c326);
 				arj.VerticalLargeDecrease = c326;
@@ -48,14 +48,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c326.CreationComplete();
 			}
 
-			internal void atm(global::Microsoft.UI.Xaml.Controls.ContentControl c328)
+			internal void ApplyVerticalNearHandContent(global::Microsoft.UI.Xaml.Controls.ContentControl c328)
 			{
 				nameScope.RegisterName("VerticalNearHandContent", c328);
 				arj.VerticalNearHandContent = c328;
 				c328.CreationComplete();
 			}
 
-			internal void atn(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c331)
+			internal void ApplyVerticalThumbHand1(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c331)
 			{
 				nameScope.RegisterName("VerticalThumbHand1", c331);
 				arj.VerticalThumbHand1 = c331;
@@ -64,7 +64,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c331.CreationComplete();
 			}
 
-			internal void ato(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c333)
+			internal void ApplyVerticalThumb(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c333)
 			{
 				nameScope.RegisterName("VerticalThumb", c333);
 				arj.VerticalThumb = c333;
@@ -74,14 +74,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c333.CreationComplete();
 			}
 
-			internal void atp(global::Microsoft.UI.Xaml.Controls.ContentControl c335)
+			internal void ApplyVerticalFarHandContent(global::Microsoft.UI.Xaml.Controls.ContentControl c335)
 			{
 				nameScope.RegisterName("VerticalFarHandContent", c335);
 				arj.VerticalFarHandContent = c335;
 				c335.CreationComplete();
 			}
 
-			internal void atq(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c338)
+			internal void ApplyVerticalThumbHand2(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb c338)
 			{
 				nameScope.RegisterName("VerticalThumbHand2", c338);
 				arj.VerticalThumbHand2 = c338;
@@ -90,7 +90,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c338.CreationComplete();
 			}
 
-			internal void atr(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c340)
+			internal void ApplyVerticalLargeIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c340)
 			{
 				nameScope.RegisterName("VerticalLargeIncrease", c340);
 				arj.VerticalLargeIncrease = c340;
@@ -100,7 +100,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c340.CreationComplete();
 			}
 
-			internal void ats(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c341)
+			internal void ApplyVerticalSmallIncrease(global::Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c341)
 			{
 				nameScope.RegisterName("VerticalSmallIncrease", c341);
 				arj.VerticalSmallIncrease = c341;
@@ -109,14 +109,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				c341.CreationComplete();
 			}
 
-			internal void att(global::Microsoft.UI.Xaml.Controls.Grid c342)
+			internal void ApplyVerticalRoot(global::Microsoft.UI.Xaml.Controls.Grid c342)
 			{
 				nameScope.RegisterName("VerticalRoot", c342);
 				arj.VerticalRoot = c342;
 				c342.CreationComplete();
 			}
 
-			internal void atu(global::Microsoft.UI.Xaml.Controls.Grid c343)
+			internal void ApplyRoot(global::Microsoft.UI.Xaml.Controls.Grid c343)
 			{
 				nameScope.RegisterName("Root", c343);
 				arj.Root = c343;
@@ -128,17 +128,17 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
 							{
 								Name = "Normal"
-							}, atv), 
+							}, ApplyNormal), 
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
 							{
 								Name = "MouseOver"
-							}, atw), 
+							}, ApplyMouseOver), 
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
 							{
 								Name = "Disabled"
-							}, atx), 
+							}, ApplyDisabled), 
 						}
-					}, atz), 
+					}, ApplyCommonStates), 
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualStateGroup
 					{
 						Name = "TouchMode", 
@@ -146,38 +146,38 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
 							{
 								Name = "OnView"
-							}, aua), 
+							}, BuildOnView), 
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
 							{
 								Name = "OnFocus"
-							}, aul), 
+							}, BuildOnFocus), 
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
 							{
 								Name = "OnLostFocus"
-							}, aus), 
+							}, BuildOnLostFocus), 
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(new Microsoft.UI.Xaml.VisualState
 							{
 								Name = "OnExit"
-							}, avd), 
+							}, BuildOnExit), 
 						}
-					}, avk), 
+					}, ApplyTouchMode), 
 				});
 				c343.CreationComplete();
 			}
 
-			internal void atv(Microsoft.UI.Xaml.VisualState c344)
+			internal void ApplyNormal(Microsoft.UI.Xaml.VisualState c344)
 			{
 				nameScope.RegisterName("Normal", c344);
 				arj.Normal = c344;
 			}
 
-			internal void atw(Microsoft.UI.Xaml.VisualState c345)
+			internal void ApplyMouseOver(Microsoft.UI.Xaml.VisualState c345)
 			{
 				nameScope.RegisterName("MouseOver", c345);
 				arj.MouseOver = c345;
 			}
 
-			internal void atx(Microsoft.UI.Xaml.VisualState c346)
+			internal void ApplyDisabled(Microsoft.UI.Xaml.VisualState c346)
 			{
 				nameScope.RegisterName("Disabled", c346);
 				arj.Disabled = c346;
@@ -206,13 +206,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				);
 			}
 
-			internal void atz(Microsoft.UI.Xaml.VisualStateGroup c348)
+			internal void ApplyCommonStates(Microsoft.UI.Xaml.VisualStateGroup c348)
 			{
 				nameScope.RegisterName("CommonStates", c348);
 				arj.CommonStates = c348;
 			}
 
-			internal void avd(global::Microsoft.UI.Xaml.VisualState visualState)
+			internal void BuildOnExit(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName((@"OnExit"), visualState);
 				arj.OnExit = visualState;
@@ -310,12 +310,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					@that.@Storyboard = @__that;
 				});
 			}
-			internal void avk(global::Microsoft.UI.Xaml.VisualStateGroup visualStateGroup)
+			internal void ApplyTouchMode(global::Microsoft.UI.Xaml.VisualStateGroup visualStateGroup)
 			{
 				nameScope.RegisterName((@"TouchMode"), visualStateGroup);
 				arj.TouchMode = visualStateGroup;
 			}
-			internal void avl(global::Microsoft.UI.Xaml.FrameworkElement sender, object args)
+			internal void OnLoading(global::Microsoft.UI.Xaml.FrameworkElement sender, object args)
 			{
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_0);
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(arj._component_1);

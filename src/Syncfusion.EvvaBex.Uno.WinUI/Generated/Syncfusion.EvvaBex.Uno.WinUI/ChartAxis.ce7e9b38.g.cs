@@ -13,9 +13,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
 	{
-		private sealed partial class bw
+		private sealed partial class TemplateScope
 		{
-			internal void aua(Microsoft.UI.Xaml.VisualState visualState)
+			internal void BuildOnView(Microsoft.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName("OnView", visualState);
 				arj.OnView = visualState;

@@ -4,9 +4,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
 	{
-		partial class cb
+		partial class VisualStateScope393
 		{
-			internal void avt()
+			internal void BuildOnLostFocus()
 			{
 				c393.Name = "OnLostFocus";
 				Microsoft.UI.Xaml.VisualState state = c393;
@@ -226,10 +226,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 		}
 
-		partial class cc
+		partial class VisualStateScope414
 		{
 			public global::Microsoft.UI.Xaml.VisualState c414;
-			public bw avu;
+			public TemplateScope avu;
 		}
 	}
 }
