@@ -24,7 +24,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void BuildOnLostFocus(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				this.nameScope.RegisterName("OnLostFocus", (object) visualState);
-				this.arj.OnLostFocus = (global::Microsoft.UI.Xaml.VisualState) visualState;
+				this.namedParts.OnLostFocus = (global::Microsoft.UI.Xaml.VisualState) visualState;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, (global::System.Action) (() =>
 				{
 					visualState.Name = (global::System.String) "OnLostFocus";
@@ -38,14 +38,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalHand1KeyFrame.Value = (System.Double) 0;
 					horizontalHand1KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalHand1KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalHand1KeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Apply = this.ash;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Apply = this.OnLostFocusHorizontalThumbHand1OpacityTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1NewApply;
 					if (horizontalHand1Apply == null)
 					{
-						this.ash = horizontalHand1NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusHorizontalThumbHand1OpacityTarget = horizontalHand1NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "HorizontalThumbHand1");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._HorizontalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._HorizontalThumbHand1Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						}
 						;
@@ -60,14 +60,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalHand2KeyFrame.Value = (System.Double) 0;
 					horizontalHand2KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalHand2KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalHand2KeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Apply = this.asi;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Apply = this.OnLostFocusHorizontalThumbHand2OpacityTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2NewApply;
 					if (horizontalHand2Apply == null)
 					{
-						this.asi = horizontalHand2NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusHorizontalThumbHand2OpacityTarget = horizontalHand2NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "HorizontalThumbHand2");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._HorizontalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._HorizontalThumbHand2Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						}
 						;
@@ -82,14 +82,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalHand1KeyFrame.Value = (System.Double) 0;
 					verticalHand1KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalHand1KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalHand1KeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Apply = this.asj;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Apply = this.OnLostFocusVerticalThumbHand1OpacityTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1NewApply;
 					if (verticalHand1Apply == null)
 					{
-						this.asj = verticalHand1NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusVerticalThumbHand1OpacityTarget = verticalHand1NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "VerticalThumbHand1");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._VerticalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._VerticalThumbHand1Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						}
 						;
@@ -104,14 +104,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalHand2KeyFrame.Value = (System.Double) 0;
 					verticalHand2KeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalHand2KeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalHand2KeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Apply = this.ask;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Apply = this.OnLostFocusVerticalThumbHand2OpacityTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2NewApply;
 					if (verticalHand2Apply == null)
 					{
-						this.ask = verticalHand2NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusVerticalThumbHand2OpacityTarget = verticalHand2NewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "VerticalThumbHand2");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._VerticalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._VerticalThumbHand2Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						}
 						;
@@ -126,14 +126,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalTranslateXKeyFrame.Value = (System.Double) 0;
 					verticalTranslateXKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalTranslateXKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalTranslateXKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXApply = this.asl;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXApply = this.OnLostFocusVerticalThumbTranslateXTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXNewApply;
 					if (verticalTranslateXApply == null)
 					{
-						this.asl = verticalTranslateXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusVerticalThumbTranslateXTarget = verticalTranslateXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						}
 						;
@@ -148,14 +148,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalTranslateYKeyFrame.Value = (System.Double) 0;
 					verticalTranslateYKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalTranslateYKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalTranslateYKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYApply = this.asm;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYApply = this.OnLostFocusVerticalThumbTranslateYTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYNewApply;
 					if (verticalTranslateYApply == null)
 					{
-						this.asm = verticalTranslateYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusVerticalThumbTranslateYTarget = verticalTranslateYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						}
 						;
@@ -170,14 +170,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalScaleXKeyFrame.Value = (System.Double) 1;
 					verticalScaleXKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) verticalScaleXKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) verticalScaleXKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXApply = this.asn;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXApply = this.OnLostFocusVerticalThumbScaleXTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXNewApply;
 					if (verticalScaleXApply == null)
 					{
-						this.asn = verticalScaleXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusVerticalThumbScaleXTarget = verticalScaleXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 						}
 						;
@@ -192,14 +192,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalTranslateXKeyFrame.Value = (System.Double) 0;
 					horizontalTranslateXKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalTranslateXKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalTranslateXKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXApply = this.aso;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXApply = this.OnLostFocusHorizontalThumbTranslateXTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXNewApply;
 					if (horizontalTranslateXApply == null)
 					{
-						this.aso = horizontalTranslateXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusHorizontalThumbTranslateXTarget = horizontalTranslateXNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						}
 						;
@@ -214,14 +214,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalTranslateYKeyFrame.Value = (System.Double) 0;
 					horizontalTranslateYKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalTranslateYKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalTranslateYKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYApply = this.asp;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYApply = this.OnLostFocusHorizontalThumbTranslateYTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYNewApply;
 					if (horizontalTranslateYApply == null)
 					{
-						this.asp = horizontalTranslateYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusHorizontalThumbTranslateYTarget = horizontalTranslateYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						}
 						;
@@ -236,14 +236,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalScaleYKeyFrame.Value = (System.Double) 1;
 					horizontalScaleYKeyFrame.EasingFunction = (global::Microsoft.UI.Xaml.Media.Animation.EasingFunctionBase) new global::Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>) horizontalScaleYKeyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame) horizontalScaleYKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYApply = this.asq;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYApply = this.OnLostFocusHorizontalThumbScaleYTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYNewApply;
 					if (horizontalScaleYApply == null)
 					{
-						this.asq = horizontalScaleYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
+						this.OnLostFocusHorizontalThumbScaleYTarget = horizontalScaleYNewApply = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames timeline) =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, this.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 						}
 						;

@@ -16,7 +16,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		private sealed class VisualStateScope374
 		{
 			public global::Microsoft.UI.Xaml.VisualState c374;
-			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.TemplateScope avq;
+			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.TemplateScope parentScope;
 
 			public VisualStateScope374()
 			{
@@ -37,7 +37,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					//Set Target Name
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__Host__Internal6,"VerticalThumb");
 					//Set Target
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal6,avq.arj._VerticalThumbSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal6,parentScope.namedParts._VerticalThumbSubject);
 					//Set Target property
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__Host__Internal6,"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 				}));
@@ -62,7 +62,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					//Set Target Name
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__Host__Internal7,"VerticalThumb");
 					//Set Target
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal7,avq.arj._VerticalThumbSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal7,parentScope.namedParts._VerticalThumbSubject);
 					//Set Target property
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__Host__Internal7,"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 				}));
@@ -87,7 +87,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					//Set Target Name
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__Host__Internal8,"VerticalThumb");
 					//Set Target
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal8,avq.arj._VerticalThumbSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal8,parentScope.namedParts._VerticalThumbSubject);
 					//Set Target property
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__Host__Internal8,"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 				}));
@@ -112,7 +112,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					//Set Target Name
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__Host__Internal9,"HorizontalThumb");
 					//Set Target
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal9,avq.arj._HorizontalThumbSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal9,parentScope.namedParts._HorizontalThumbSubject);
 					//Set Target property
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__Host__Internal9,"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 				}));
@@ -137,7 +137,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					//Set Target Name
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__Host__Internal10,"HorizontalThumb");
 					//Set Target
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal10,avq.arj._HorizontalThumbSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal10,parentScope.namedParts._HorizontalThumbSubject);
 					//Set Target property
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__Host__Internal10,"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 				}));
@@ -162,7 +162,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					//Set Target Name
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__Host__Internal11,"HorizontalThumb");
 					//Set Target
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal11,avq.arj._HorizontalThumbSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__Host__Internal11,parentScope.namedParts._HorizontalThumbSubject);
 					//Set Target property
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__Host__Internal11,"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 				}));
@@ -185,7 +185,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		private sealed partial class VisualStateScope393
 		{
 			public global::Microsoft.UI.Xaml.VisualState c393;
-			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.TemplateScope avs;
+			public global::Syncfusion.EvvaBex.Uno.__Resources._ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30.TemplateScope parentScope;
 
 			public VisualStateScope393()
 			{

@@ -365,49 +365,49 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 		private sealed partial class TemplateScope
 		{
 			public Microsoft.UI.Xaml.NameScope nameScope;
-			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30 arj;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 ark;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 arl;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15 arm;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 arn;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler16 aro;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 arp;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 arq;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 arr;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 ars;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 art;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 aru;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 arv;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 arw;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 arx;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 ary;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 arz;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asa;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asb;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asc;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asd;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 ase;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asf;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 asg;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 ash;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asi;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asj;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 ask;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asl;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asm;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asn;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 aso;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asp;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asq;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 asr;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 ass;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 ast;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asu;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asv;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asw;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 asx;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 asy;
-			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler16 asz;
+			public _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30 namedParts;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 NormalApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 MouseOverApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15 DisabledRootOpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 DisabledApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler16 CommonStatesApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewVerticalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewVerticalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewVerticalThumbScaleXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewHorizontalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewHorizontalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewHorizontalThumbScaleYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewHorizontalThumbHand1OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewHorizontalThumbHand2OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewVerticalThumbHand1OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnViewVerticalThumbHand2OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 OnViewApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnFocusVerticalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnFocusVerticalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnFocusVerticalThumbScaleXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnFocusHorizontalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnFocusHorizontalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnFocusHorizontalThumbScaleYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 OnFocusApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusHorizontalThumbHand1OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusHorizontalThumbHand2OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusVerticalThumbHand1OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusVerticalThumbHand2OpacityTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusVerticalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusVerticalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusVerticalThumbScaleXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusHorizontalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusHorizontalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnLostFocusHorizontalThumbScaleYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 OnLostFocusApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnExitVerticalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnExitVerticalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnExitVerticalThumbScaleXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnExitHorizontalThumbTranslateXTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnExitHorizontalThumbTranslateYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 OnExitHorizontalThumbScaleYTarget;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler14 OnExitApplyHandler;
+			public ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler16 TouchModeApplyHandler;
 
 			public TemplateScope()
 			{
@@ -419,7 +419,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalSmallDecrease(Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c303)
 			{
 				nameScope.RegisterName("HorizontalSmallDecrease", c303);
-				arj.HorizontalSmallDecrease = c303;
+				namedParts.HorizontalSmallDecrease = c303;
 				((Microsoft.UI.Xaml.Controls.Primitives.RepeatButton)c303).SetValue(Microsoft.UI.Xaml.Controls.Grid.ColumnProperty,0);
 				((Microsoft.UI.Xaml.UIElement)c303).SetBinding(Microsoft.UI.Xaml.UIElement.VisibilityProperty, new Microsoft.UI.Xaml.Data.Binding { Path = (Microsoft.UI.Xaml.PropertyPath)("ScrollButtonVisibility"), RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } }  );
 				((Microsoft.UI.Xaml.FrameworkElement)c303).CreationComplete();
@@ -431,10 +431,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalLargeDecrease(Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c304)
 			{
 				nameScope.RegisterName("HorizontalLargeDecrease", c304);
-				arj.HorizontalLargeDecrease = c304;
+				namedParts.HorizontalLargeDecrease = c304;
 				((Microsoft.UI.Xaml.Controls.Primitives.RepeatButton)c304).SetValue(Microsoft.UI.Xaml.Controls.Grid.ColumnProperty,1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((Microsoft.UI.Xaml.DependencyObject)c304, Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalRepeatButtonTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				arj._component_0 = c304;
+				namedParts._component_0 = c304;
 				((Microsoft.UI.Xaml.FrameworkElement)c304).CreationComplete();
 			}
 
@@ -444,7 +444,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalNearHandContent(Microsoft.UI.Xaml.Controls.ContentControl c305)
 			{
 				nameScope.RegisterName("HorizontalNearHandContent", c305);
-				arj.HorizontalNearHandContent = c305;
+				namedParts.HorizontalNearHandContent = c305;
 				((Microsoft.UI.Xaml.FrameworkElement)c305).CreationComplete();
 			}
 
@@ -454,10 +454,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalThumbHand1(Microsoft.UI.Xaml.Controls.Primitives.Thumb c307)
 			{
 				nameScope.RegisterName("HorizontalThumbHand1", c307);
-				arj.HorizontalThumbHand1 = c307;
+				namedParts.HorizontalThumbHand1 = c307;
 				((Microsoft.UI.Xaml.UIElement)c307).SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = (Microsoft.UI.Xaml.PropertyPath)("Background"), RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } }  );
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((Microsoft.UI.Xaml.DependencyObject)c307, Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalNearThumbTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				arj._component_1 = c307;
+				namedParts._component_1 = c307;
 				((Microsoft.UI.Xaml.FrameworkElement)c307).CreationComplete();
 			}
 
@@ -467,11 +467,11 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalThumb(Microsoft.UI.Xaml.Controls.Primitives.Thumb c309)
 			{
 				nameScope.RegisterName("HorizontalThumb", c309);
-				arj.HorizontalThumb = c309;
+				namedParts.HorizontalThumb = c309;
 				((Microsoft.UI.Xaml.Controls.Primitives.Thumb)c309).SetValue(Microsoft.UI.Xaml.Controls.Grid.ColumnProperty,3);
 				((Microsoft.UI.Xaml.UIElement)c309).SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = (Microsoft.UI.Xaml.PropertyPath)("Background"), RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } }  );
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((Microsoft.UI.Xaml.DependencyObject)c309, Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalThumbTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				arj._component_2 = c309;
+				namedParts._component_2 = c309;
 				((Microsoft.UI.Xaml.FrameworkElement)c309).CreationComplete();
 			}
 
@@ -481,7 +481,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalFarHandContent(Microsoft.UI.Xaml.Controls.ContentControl c310)
 			{
 				nameScope.RegisterName("HorizontalFarHandContent", c310);
-				arj.HorizontalFarHandContent = c310;
+				namedParts.HorizontalFarHandContent = c310;
 				((Microsoft.UI.Xaml.FrameworkElement)c310).CreationComplete();
 			}
 
@@ -491,10 +491,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalThumbHand2(Microsoft.UI.Xaml.Controls.Primitives.Thumb c312)
 			{
 				nameScope.RegisterName("HorizontalThumbHand2", c312);
-				arj.HorizontalThumbHand2 = c312;
+				namedParts.HorizontalThumbHand2 = c312;
 				((Microsoft.UI.Xaml.UIElement)c312).SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = (Microsoft.UI.Xaml.PropertyPath)("Background"), RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } }  );
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((Microsoft.UI.Xaml.DependencyObject)c312, Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalFarThumbTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				arj._component_3 = c312;
+				namedParts._component_3 = c312;
 				((Microsoft.UI.Xaml.FrameworkElement)c312).CreationComplete();
 			}
 
@@ -504,10 +504,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources {
 			internal void ApplyHorizontalLargeIncrease(Microsoft.UI.Xaml.Controls.Primitives.RepeatButton c314)
 			{
 				nameScope.RegisterName("HorizontalLargeIncrease", c314);
-				arj.HorizontalLargeIncrease = c314;
+				namedParts.HorizontalLargeIncrease = c314;
 				((Microsoft.UI.Xaml.Controls.Primitives.RepeatButton)c314).SetValue(Microsoft.UI.Xaml.Controls.Grid.ColumnProperty,5);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((Microsoft.UI.Xaml.DependencyObject)c314, Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "HorizontalRepeatButtonTemplate3", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
-				arj._component_4 = c314;
+				namedParts._component_4 = c314;
 				((Microsoft.UI.Xaml.FrameworkElement)c314).CreationComplete();
 			}
 		}

@@ -7,7 +7,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void BuildOnFocus(global::Microsoft.UI.Xaml.VisualState c374)
 			{
 				nameScope.RegisterName(@"OnFocus", c374);
-				arj.OnFocus = c374;
+				namedParts.OnFocus = c374;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c374, () =>
 				{
 					c374.Name = @"OnFocus";
@@ -39,10 +39,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							@Storyboard_c375_Collection.Add(
 								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 									@DoubleAnimationUsingKeyFrames,
-									asa ??= (@Setter) =>
+									OnFocusVerticalThumbTranslateXTarget ??= (@Setter) =>
 									{
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"VerticalThumb");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_VerticalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, namedParts.@_VerticalThumbSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 									}
 								)
@@ -73,10 +73,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							@Storyboard_c375_Collection.Add(
 								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 									@DoubleAnimationUsingKeyFrames,
-									asb ??= (@Setter) =>
+									OnFocusVerticalThumbTranslateYTarget ??= (@Setter) =>
 									{
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"VerticalThumb");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_VerticalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, namedParts.@_VerticalThumbSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 									}
 								)
@@ -107,10 +107,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							@Storyboard_c375_Collection.Add(
 								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 									@DoubleAnimationUsingKeyFrames,
-									asc ??= (@Setter) =>
+									OnFocusVerticalThumbScaleXTarget ??= (@Setter) =>
 									{
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"VerticalThumb");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_VerticalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, namedParts.@_VerticalThumbSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 									}
 								)
@@ -141,10 +141,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							@Storyboard_c375_Collection.Add(
 								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 									@DoubleAnimationUsingKeyFrames,
-									asd ??= (@Setter) =>
+									OnFocusHorizontalThumbTranslateXTarget ??= (@Setter) =>
 									{
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"HorizontalThumb");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_HorizontalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, namedParts.@_HorizontalThumbSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 									}
 								)
@@ -175,10 +175,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							@Storyboard_c375_Collection.Add(
 								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 									@DoubleAnimationUsingKeyFrames,
-									ase ??= (@Setter) =>
+									OnFocusHorizontalThumbTranslateYTarget ??= (@Setter) =>
 									{
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"HorizontalThumb");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_HorizontalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, namedParts.@_HorizontalThumbSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 									}
 								)
@@ -209,10 +209,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							@Storyboard_c375_Collection.Add(
 								ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 									@DoubleAnimationUsingKeyFrames,
-									asf ??= (@Setter) =>
+									OnFocusHorizontalThumbScaleYTarget ??= (@Setter) =>
 									{
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@Setter, @"HorizontalThumb");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, arj.@_HorizontalThumbSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@Setter, namedParts.@_HorizontalThumbSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@Setter, @"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 									}
 								)

@@ -5,7 +5,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_88)
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			var __that = new TemplateScope { nameScope = nameScope, arj = this };
+			var __that = new TemplateScope { nameScope = nameScope, namedParts = this };
 			global::Microsoft.UI.Xaml.Controls.Grid ctx_400_1 = default;
 			ctx_400_1 = new global::Microsoft.UI.Xaml.Controls.Grid()
 			{

@@ -36,10 +36,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arp ?? (avo.arp = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewVerticalThumbTranslateXTarget ?? (parentScope.OnViewVerticalThumbTranslateXTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -53,10 +53,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arq ?? (avo.arq = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewVerticalThumbTranslateYTarget ?? (parentScope.OnViewVerticalThumbTranslateYTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -70,10 +70,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arr ?? (avo.arr = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewVerticalThumbScaleXTarget ?? (parentScope.OnViewVerticalThumbScaleXTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -87,10 +87,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.ars ?? (avo.ars = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewHorizontalThumbTranslateXTarget ?? (parentScope.OnViewHorizontalThumbTranslateXTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -104,10 +104,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.art ?? (avo.art = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewHorizontalThumbTranslateYTarget ?? (parentScope.OnViewHorizontalThumbTranslateYTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -121,10 +121,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.aru ?? (avo.aru = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewHorizontalThumbScaleYTarget ?? (parentScope.OnViewHorizontalThumbScaleYTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -144,10 +144,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arv ?? (avo.arv = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewHorizontalThumbHand1OpacityTarget ?? (parentScope.OnViewHorizontalThumbHand1OpacityTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumbHand1");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbHand1Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -167,10 +167,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arw ?? (avo.arw = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewHorizontalThumbHand2OpacityTarget ?? (parentScope.OnViewHorizontalThumbHand2OpacityTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumbHand2");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._HorizontalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbHand2Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -190,10 +190,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.arx ?? (avo.arx = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewVerticalThumbHand1OpacityTarget ?? (parentScope.OnViewVerticalThumbHand1OpacityTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumbHand1");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbHand1Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbHand1Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						})),
 						new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -213,10 +213,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CircleEase()
 								}
 							}
-						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(avo.ary ?? (avo.ary = animation =>
+						}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(parentScope.OnViewVerticalThumbHand2OpacityTarget ?? (parentScope.OnViewVerticalThumbHand2OpacityTarget = animation =>
 						{
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumbHand2");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avo.arj._VerticalThumbHand2Subject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbHand2Subject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						}))
 					}

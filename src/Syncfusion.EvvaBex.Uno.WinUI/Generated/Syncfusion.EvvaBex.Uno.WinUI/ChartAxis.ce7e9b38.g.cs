@@ -18,7 +18,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void BuildOnView(Microsoft.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName("OnView", visualState);
-				arj.OnView = visualState;
+				namedParts.OnView = visualState;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 				{
 					visualState.Name = "OnView";
@@ -32,14 +32,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalTranslateXKeyFrame.Value = (Double)(0.3);
 					verticalTranslateXKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					verticalTranslateXKeyFrames.Add(verticalTranslateXKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXHandler = arp;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXHandler = OnViewVerticalThumbTranslateXTarget;
 					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 createdHandler;
 					if (verticalTranslateXHandler == null)
 					{
-						arp = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewVerticalThumbTranslateXTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "VerticalThumb");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._VerticalThumbSubject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._VerticalThumbSubject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						});
 						verticalTranslateXHandler = createdHandler;
@@ -53,13 +53,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalTranslateYKeyFrame.Value = (Double)(0);
 					verticalTranslateYKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					verticalTranslateYKeyFrames.Add(verticalTranslateYKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYHandler = arq;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYHandler = OnViewVerticalThumbTranslateYTarget;
 					if (verticalTranslateYHandler == null)
 					{
-						arq = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewVerticalThumbTranslateYTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "VerticalThumb");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._VerticalThumbSubject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._VerticalThumbSubject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						});
 						verticalTranslateYHandler = createdHandler;
@@ -73,13 +73,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalScaleXKeyFrame.Value = (Double)(3);
 					verticalScaleXKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					verticalScaleXKeyFrames.Add(verticalScaleXKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXHandler = arr;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXHandler = OnViewVerticalThumbScaleXTarget;
 					if (verticalScaleXHandler == null)
 					{
-						arr = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewVerticalThumbScaleXTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "VerticalThumb");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._VerticalThumbSubject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._VerticalThumbSubject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 						});
 						verticalScaleXHandler = createdHandler;
@@ -93,13 +93,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalTranslateXKeyFrame.Value = (Double)(0);
 					horizontalTranslateXKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					horizontalTranslateXKeyFrames.Add(horizontalTranslateXKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXHandler = ars;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXHandler = OnViewHorizontalThumbTranslateXTarget;
 					if (horizontalTranslateXHandler == null)
 					{
-						ars = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewHorizontalThumbTranslateXTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "HorizontalThumb");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._HorizontalThumbSubject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._HorizontalThumbSubject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 						});
 						horizontalTranslateXHandler = createdHandler;
@@ -113,13 +113,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalTranslateYKeyFrame.Value = (Double)(0.3);
 					horizontalTranslateYKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					horizontalTranslateYKeyFrames.Add(horizontalTranslateYKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYHandler = art;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYHandler = OnViewHorizontalThumbTranslateYTarget;
 					if (horizontalTranslateYHandler == null)
 					{
-						art = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewHorizontalThumbTranslateYTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "HorizontalThumb");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._HorizontalThumbSubject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._HorizontalThumbSubject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 						});
 						horizontalTranslateYHandler = createdHandler;
@@ -133,13 +133,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalScaleYKeyFrame.Value = (Double)(3);
 					horizontalScaleYKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					horizontalScaleYKeyFrames.Add(horizontalScaleYKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYHandler = aru;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYHandler = OnViewHorizontalThumbScaleYTarget;
 					if (horizontalScaleYHandler == null)
 					{
-						aru = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewHorizontalThumbScaleYTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "HorizontalThumb");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._HorizontalThumbSubject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._HorizontalThumbSubject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 						});
 						horizontalScaleYHandler = createdHandler;
@@ -158,13 +158,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalHand1EndKeyFrame.Value = (Double)(1);
 					horizontalHand1EndKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					horizontalHand1EndKeyFrames.Add(horizontalHand1EndKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Handler = arv;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Handler = OnViewHorizontalThumbHand1OpacityTarget;
 					if (horizontalHand1Handler == null)
 					{
-						arv = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewHorizontalThumbHand1OpacityTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "HorizontalThumbHand1");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._HorizontalThumbHand1Subject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._HorizontalThumbHand1Subject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						});
 						horizontalHand1Handler = createdHandler;
@@ -183,13 +183,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					horizontalHand2EndKeyFrame.Value = (Double)(1);
 					horizontalHand2EndKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					horizontalHand2EndKeyFrames.Add(horizontalHand2EndKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Handler = arw;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Handler = OnViewHorizontalThumbHand2OpacityTarget;
 					if (horizontalHand2Handler == null)
 					{
-						arw = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewHorizontalThumbHand2OpacityTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "HorizontalThumbHand2");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._HorizontalThumbHand2Subject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._HorizontalThumbHand2Subject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						});
 						horizontalHand2Handler = createdHandler;
@@ -208,13 +208,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalHand1EndKeyFrame.Value = (Double)(1);
 					verticalHand1EndKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					verticalHand1EndKeyFrames.Add(verticalHand1EndKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Handler = arx;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Handler = OnViewVerticalThumbHand1OpacityTarget;
 					if (verticalHand1Handler == null)
 					{
-						arx = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewVerticalThumbHand1OpacityTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "VerticalThumbHand1");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._VerticalThumbHand1Subject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._VerticalThumbHand1Subject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						});
 						verticalHand1Handler = createdHandler;
@@ -233,13 +233,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					verticalHand2EndKeyFrame.Value = (Double)(1);
 					verticalHand2EndKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 					verticalHand2EndKeyFrames.Add(verticalHand2EndKeyFrame);
-					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Handler = ary;
+					ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Handler = OnViewVerticalThumbHand2OpacityTarget;
 					if (verticalHand2Handler == null)
 					{
-						ary = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
+						OnViewVerticalThumbHand2OpacityTarget = createdHandler = new ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((timeline) =>
 						{
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(timeline, "VerticalThumbHand2");
-							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, arj._VerticalThumbHand2Subject);
+							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(timeline, namedParts._VerticalThumbHand2Subject);
 							Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(timeline, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						});
 						verticalHand2Handler = createdHandler;

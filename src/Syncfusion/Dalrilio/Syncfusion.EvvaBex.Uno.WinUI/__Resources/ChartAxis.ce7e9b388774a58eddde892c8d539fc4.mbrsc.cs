@@ -19,14 +19,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalHand1KeyFrame).Value = 0D;
 				horizontalHand1KeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)horizontalHand1KeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalHand1KeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Handler = avs.ash;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Handler = parentScope.OnLostFocusHorizontalThumbHand1OpacityTarget;
 				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 created;
 				if(horizontalHand1Handler == null)
 				{
-					avs.ash = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusHorizontalThumbHand1OpacityTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumbHand1");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._HorizontalThumbHand1Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbHand1Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					);
@@ -41,13 +41,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalHand2KeyFrame).Value = 0D;
 				horizontalHand2KeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)horizontalHand2KeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalHand2KeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Handler = avs.asi;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Handler = parentScope.OnLostFocusHorizontalThumbHand2OpacityTarget;
 				if(horizontalHand2Handler == null)
 				{
-					avs.asi = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusHorizontalThumbHand2OpacityTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumbHand2");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._HorizontalThumbHand2Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbHand2Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					);
@@ -62,13 +62,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalHand1KeyFrame).Value = 0D;
 				verticalHand1KeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)verticalHand1KeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalHand1KeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Handler = avs.asj;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Handler = parentScope.OnLostFocusVerticalThumbHand1OpacityTarget;
 				if(verticalHand1Handler == null)
 				{
-					avs.asj = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusVerticalThumbHand1OpacityTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumbHand1");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._VerticalThumbHand1Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbHand1Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					);
@@ -83,13 +83,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalHand2KeyFrame).Value = 0D;
 				verticalHand2KeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)verticalHand2KeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalHand2KeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Handler = avs.ask;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Handler = parentScope.OnLostFocusVerticalThumbHand2OpacityTarget;
 				if(verticalHand2Handler == null)
 				{
-					avs.ask = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusVerticalThumbHand2OpacityTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumbHand2");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._VerticalThumbHand2Subject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbHand2Subject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 					}
 					);
@@ -104,13 +104,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalTranslateXKeyFrame).Value = 0D;
 				verticalTranslateXKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)verticalTranslateXKeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalTranslateXKeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXHandler = avs.asl;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXHandler = parentScope.OnLostFocusVerticalThumbTranslateXTarget;
 				if(verticalTranslateXHandler == null)
 				{
-					avs.asl = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusVerticalThumbTranslateXTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._VerticalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					);
@@ -125,13 +125,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalTranslateYKeyFrame).Value = 0D;
 				verticalTranslateYKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)verticalTranslateYKeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalTranslateYKeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYHandler = avs.asm;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYHandler = parentScope.OnLostFocusVerticalThumbTranslateYTarget;
 				if(verticalTranslateYHandler == null)
 				{
-					avs.asm = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusVerticalThumbTranslateYTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._VerticalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					);
@@ -146,13 +146,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalScaleXKeyFrame).Value = 1D;
 				verticalScaleXKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)verticalScaleXKeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)verticalScaleXKeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXHandler = avs.asn;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXHandler = parentScope.OnLostFocusVerticalThumbScaleXTarget;
 				if(verticalScaleXHandler == null)
 				{
-					avs.asn = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusVerticalThumbScaleXTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._VerticalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._VerticalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 					}
 					);
@@ -167,13 +167,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalTranslateXKeyFrame).Value = 0D;
 				horizontalTranslateXKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)horizontalTranslateXKeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalTranslateXKeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXHandler = avs.aso;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXHandler = parentScope.OnLostFocusHorizontalThumbTranslateXTarget;
 				if(horizontalTranslateXHandler == null)
 				{
-					avs.aso = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusHorizontalThumbTranslateXTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._HorizontalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					);
@@ -188,13 +188,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalTranslateYKeyFrame).Value = 0D;
 				horizontalTranslateYKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)horizontalTranslateYKeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalTranslateYKeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYHandler = avs.asp;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYHandler = parentScope.OnLostFocusHorizontalThumbTranslateYTarget;
 				if(horizontalTranslateYHandler == null)
 				{
-					avs.asp = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusHorizontalThumbTranslateYTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._HorizontalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					);
@@ -209,13 +209,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalScaleYKeyFrame).Value = 1D;
 				horizontalScaleYKeyFrame.EasingFunction = new Microsoft.UI.Xaml.Media.Animation.CircleEase();
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)horizontalScaleYKeyFrames).Add((Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)horizontalScaleYKeyFrame);
-				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYHandler = avs.asq;
+				global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYHandler = parentScope.OnLostFocusHorizontalThumbScaleYTarget;
 				if(horizontalScaleYHandler == null)
 				{
-					avs.asq = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
+					parentScope.OnLostFocusHorizontalThumbScaleYTarget = created = new global::Syncfusion.EvvaBex.Uno.__Resources.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18((Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames animation) =>
 					{
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalThumb");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, avs.arj._HorizontalThumbSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, parentScope.namedParts._HorizontalThumbSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleY)");
 					}
 					);
@@ -229,7 +229,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		partial class VisualStateScope414
 		{
 			public global::Microsoft.UI.Xaml.VisualState c414;
-			public TemplateScope avu;
+			public TemplateScope parentScope;
 		}
 	}
 }
