@@ -15,7 +15,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_321)
 		{
 			var nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			var h = new hc { nameScope = nameScope, bpp = this };
+			var h = new TemplateScope { nameScope = nameScope, bpp = this };
 			var instance = generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(
 				new global::Microsoft.UI.Xaml.Controls.Grid{
 					IsParsing = true, 
@@ -51,7 +51,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											, 
 											UseLayoutRounding = false
 										}
-										, (generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler2)(h.bsv))
+										, (generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler2)(h.ApplyNormalRectangle))
 									, 
 									generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(
 										new global::Microsoft.UI.Xaml.Controls.FontIcon{
@@ -65,7 +65,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 											, 
 											Opacity = 0d
 										}
-										, (generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler3)(h.bsw))
+										, (generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler3)(h.ApplyCheckGlyph))
 								}
 							}
 							, (generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler4)((_) => {_.CreationComplete(); }))
@@ -76,14 +76,14 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 													TextWrapping = global::Microsoft.UI.Xaml.TextWrapping.NoWrap
 												}
 						, 
-						(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler5)(h.bsx))
+						(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler5)(h.ApplyContentPresenter))
 					}
 				}
-				, (generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler4)(h.bsy)
+				, (generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler4)(h.ApplyRootGrid)
 			);
 			if (instance is global::Microsoft.UI.Xaml.FrameworkElement frameworkElement)
 			{
-				frameworkElement.Loading += h.bwe;
+				frameworkElement.Loading += h.OnLoading;
 			}
 			global::Microsoft.UI.Xaml.DependencyObject dependencyObject = instance;
 			if (dependencyObject != null)

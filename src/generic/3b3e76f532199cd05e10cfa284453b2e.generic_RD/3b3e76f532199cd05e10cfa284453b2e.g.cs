@@ -19,9 +19,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	partial class _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1
 	{
-		private sealed partial class hc
+		private sealed partial class TemplateScope
 		{
-			internal void bvt(global::Microsoft.UI.Xaml.VisualState c85)
+			internal void ApplyIndeterminateDisabledState(global::Microsoft.UI.Xaml.VisualState c85)
 			{
 				nameScope.RegisterName("IndeterminateDisabled", (object)c85);
 				bpp.IndeterminateDisabled = c85;
@@ -37,28 +37,28 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)j).KeyTime = global::System.TimeSpan.FromTicks(0);
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)j).Value = (object)"Transparent";
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)i).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)j);
-					g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(h, bsk ?? (bsk = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bvu))));
+					g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(h, bsk ?? (bsk = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(SetIndeterminateDisabledNormalRectangleFillTarget))));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection r = e.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection t = ((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames)s).KeyFrames;
 					global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame w = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)w).KeyTime = global::System.TimeSpan.FromTicks(0);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)t).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(w, bsl ?? (bsl = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bvv))));
-					r.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(s, bsm ?? (bsm = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bvw))));
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)t).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(w, bsl ?? (bsl = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(ApplyIndeterminateDisabledNormalRectangleStrokeKeyFrame))));
+					r.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(s, bsm ?? (bsm = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(SetIndeterminateDisabledNormalRectangleStrokeTarget))));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @do = e.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames dp = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection @if = ((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames)dp).KeyFrames;
 					global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame @in = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)@in).KeyTime = global::System.TimeSpan.FromTicks(0);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)@if).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@in, bsn ?? (bsn = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bvx))));
-					@do.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(dp, bso ?? (bso = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bvy))));
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)@if).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(@in, bsn ?? (bsn = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(ApplyIndeterminateDisabledCheckGlyphForegroundKeyFrame))));
+					@do.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(dp, bso ?? (bso = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(SetIndeterminateDisabledCheckGlyphForegroundTarget))));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection sg = e.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames to = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection up = ((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames)to).KeyFrames;
 					global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame xc = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)xc).KeyTime = global::System.TimeSpan.FromTicks(0);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)up).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(xc, bsp ?? (bsp = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bvz))));
-					sg.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(to, bsq ?? (bsq = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwa))));
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)up).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(xc, bsp ?? (bsp = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(ApplyIndeterminateDisabledContentPresenterForegroundKeyFrame))));
+					sg.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(to, bsq ?? (bsq = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(SetIndeterminateDisabledContentPresenterForegroundTarget))));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection arc = e.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames bmp = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection div = ((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames)bmp).KeyFrames;
@@ -66,87 +66,87 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)end).KeyTime = global::System.TimeSpan.FromTicks(0);
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)end).Value = (object)"\uE73C";
 					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)div).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)end);
-					arc.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(bmp, bsr ?? (bsr = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwb))));
+					arc.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(bmp, bsr ?? (bsr = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(SetIndeterminateDisabledCheckGlyphGlyphTarget))));
 					global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection fml = e.Children;
 					global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation fmm = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 					fmm.To = (double?)1.0;
 					((global::Microsoft.UI.Xaml.Media.Animation.Timeline)fmm).Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
-					fml.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(fmm, bss ?? (bss = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwc))));
+					fml.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(fmm, bss ?? (bss = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(SetIndeterminateDisabledCheckGlyphOpacityTarget))));
 					d.Storyboard = e;
 				}
 				);
 			}
 
-			internal void bvu(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c87)
+			internal void SetIndeterminateDisabledNormalRectangleFillTarget(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c87)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c87, "NormalRectangle");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c87, bpp._NormalRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c87, "Fill");
 			}
 
-			internal void bvv(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c88)
+			internal void ApplyIndeterminateDisabledNormalRectangleStrokeKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c88)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Microsoft.UI.Xaml.DependencyObject)c88, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, false, (object)GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_28 = c88;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)bpp._component_28, nameScope);
 			}
 
-			internal void bvw(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c89)
+			internal void SetIndeterminateDisabledNormalRectangleStrokeTarget(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c89)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c89, "NormalRectangle");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c89, bpp._NormalRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c89, "Stroke");
 			}
 
-			internal void bvx(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c90)
+			internal void ApplyIndeterminateDisabledCheckGlyphForegroundKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c90)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Microsoft.UI.Xaml.DependencyObject)c90, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, false, (object)GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_29 = c90;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)bpp._component_29, nameScope);
 			}
 
-			internal void bvy(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c91)
+			internal void SetIndeterminateDisabledCheckGlyphForegroundTarget(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c91)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c91, "CheckGlyph");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c91, bpp._CheckGlyphSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c91, "Foreground");
 			}
 
-			internal void bvz(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c92)
+			internal void ApplyIndeterminateDisabledContentPresenterForegroundKeyFrame(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c92)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Microsoft.UI.Xaml.DependencyObject)c92, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, false, (object)GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_);
 				bpp._component_30 = c92;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope((global::Microsoft.UI.Xaml.DependencyObject)bpp._component_30, nameScope);
 			}
 
-			internal void bwa(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c93)
+			internal void SetIndeterminateDisabledContentPresenterForegroundTarget(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c93)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c93, "ContentPresenter");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c93, bpp._ContentPresenterSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c93, "Foreground");
 			}
 
-			internal void bwb(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c95)
+			internal void SetIndeterminateDisabledCheckGlyphGlyphTarget(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c95)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c95, "CheckGlyph");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c95, bpp._CheckGlyphSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c95, "Glyph");
 			}
 
-			internal void bwc(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation c96)
+			internal void SetIndeterminateDisabledCheckGlyphOpacityTarget(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation c96)
 			{
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c96, "CheckGlyph");
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c96, bpp._CheckGlyphSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)c96, "Opacity");
 			}
 
-			internal void bwd(global::Microsoft.UI.Xaml.VisualStateGroup c97)
+			internal void ApplyCombinedStates(global::Microsoft.UI.Xaml.VisualStateGroup c97)
 			{
 				nameScope.RegisterName("CombinedStates", (object)c97);
 				bpp.CombinedStates = c97;
 			}
 
-			internal void bwe(global::Microsoft.UI.Xaml.FrameworkElement a, object b)
+			internal void OnLoading(global::Microsoft.UI.Xaml.FrameworkElement a, object b)
 			{
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings((global::Microsoft.UI.Xaml.DependencyObject)bpp._component_0);
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings((global::Microsoft.UI.Xaml.DependencyObject)bpp._component_1);
@@ -182,12 +182,12 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			}
 		}
 
-		private sealed class hd
+		private sealed class VisualStateScope9
 		{
 			public global::Microsoft.UI.Xaml.VisualState c9;
-			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.hc bwf;
+			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.TemplateScope bwf;
 
-			internal void bwg()
+			internal void BuildUncheckedPointerOver()
 			{
 				c9.Name = "UncheckedPointerOver";
 				global::Microsoft.UI.Xaml.VisualState c = c9;
@@ -197,16 +197,16 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection h = ((global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames)g).KeyFrames;
 				global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame i = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 				((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)i).KeyTime = global::System.TimeSpan.FromTicks(0);
-				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)h).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(i, bwf.bpr ?? (bwf.bpr = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwf.btb))));
-				e.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(g, bwf.bps ?? (bwf.bps = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwf.btc))));
+				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)h).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(i, bwf.bpr ?? (bwf.bpr = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwf.ApplyUncheckedPointerOverNormalRectangleStrokeKeyFrame))));
+				e.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(g, bwf.bps ?? (bwf.bps = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwf.SetUncheckedPointerOverNormalRectangleStrokeTarget))));
 				c.Storyboard = d;
 			}
 		}
 
-		private sealed partial class he
+		private sealed partial class VisualStateScope75
 		{
 			public global::Microsoft.UI.Xaml.VisualState c75;
-			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.hc bwh;
+			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.TemplateScope bwh;
 		}
 	}
 }

@@ -15,9 +15,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
         internal partial class _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1 
 		{
-				private sealed partial class he
+				private sealed partial class VisualStateScope75
 				{
-					internal void bwi()
+					internal void BuildIndeterminatePressed()
 					{
 						c75.Name = @"IndeterminatePressed";
 						global::Microsoft.UI.Xaml.VisualState state = c75;
@@ -28,13 +28,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 firstFrameHandler = bwh.bsb;
 						if(firstFrameHandler == null)
 						{
-							bwh.bsb = firstFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwh.bvl);
+							bwh.bsb = firstFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwh.ApplyIndeterminatePressedNormalRectangleStrokeKeyFrame);
 						}
 						firstAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(firstFrame, firstFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 firstAnimationHandler = bwh.bsc;
 						if(firstAnimationHandler == null)
 						{
-							bwh.bsc = firstAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.bvm);
+							bwh.bsc = firstAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.SetIndeterminatePressedNormalRectangleStrokeTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(firstAnimation, firstAnimationHandler));
 
@@ -43,13 +43,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 secondFrameHandler = bwh.bsd;
 						if(secondFrameHandler == null)
 						{
-							bwh.bsd = secondFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwh.bvn);
+							bwh.bsd = secondFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwh.ApplyIndeterminatePressedNormalRectangleFillKeyFrame);
 						}
 						secondAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(secondFrame, secondFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 secondAnimationHandler = bwh.bse;
 						if(secondAnimationHandler == null)
 						{
-							bwh.bse = secondAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.bvo);
+							bwh.bse = secondAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.SetIndeterminatePressedNormalRectangleFillTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(secondAnimation, secondAnimationHandler));
 
@@ -58,13 +58,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 thirdFrameHandler = bwh.bsf;
 						if(thirdFrameHandler == null)
 						{
-							bwh.bsf = thirdFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwh.bvp);
+							bwh.bsf = thirdFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwh.ApplyIndeterminatePressedCheckGlyphForegroundKeyFrame);
 						}
 						thirdAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(thirdFrame, thirdFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 thirdAnimationHandler = bwh.bsg;
 						if(thirdAnimationHandler == null)
 						{
-							bwh.bsg = thirdAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.bvq);
+							bwh.bsg = thirdAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.SetIndeterminatePressedCheckGlyphForegroundTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(thirdAnimation, thirdAnimationHandler));
 
@@ -73,7 +73,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 glyphAnimationHandler = bwh.bsh;
 						if(glyphAnimationHandler == null)
 						{
-							bwh.bsh = glyphAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.bvr);
+							bwh.bsh = glyphAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwh.SetIndeterminatePressedCheckGlyphGlyphTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(glyphAnimation, glyphAnimationHandler));
 
@@ -81,23 +81,23 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9 opacityAnimationHandler = bwh.bsi;
 						if(opacityAnimationHandler == null)
 						{
-							bwh.bsi = opacityAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwh.bvs);
+							bwh.bsi = opacityAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwh.SetIndeterminatePressedCheckGlyphOpacityTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(opacityAnimation, opacityAnimationHandler));
 
 						state.Storyboard = storyboard;
 					}
 				}
-				private sealed class hf
+				private sealed class VisualStateScope85
 				{
 
 					public VisualState c85;
-					public hc bwj;
-					public hf()
+					public TemplateScope bwj;
+					public VisualStateScope85()
 					{
 					}
 
-					internal void bwk()
+					internal void BuildIndeterminateDisabled()
 					{
 						c85.Name = @"IndeterminateDisabled";
 						global::Microsoft.UI.Xaml.VisualState state = c85;
@@ -108,7 +108,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 transparentAnimationHandler = bwj.bsk;
 						if(transparentAnimationHandler == null)
 						{
-							bwj.bsk = transparentAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.bvu);
+							bwj.bsk = transparentAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.SetIndeterminateDisabledNormalRectangleFillTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(transparentAnimation, transparentAnimationHandler));
 
@@ -117,13 +117,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 firstFrameHandler = bwj.bsl;
 						if(firstFrameHandler == null)
 						{
-							bwj.bsl = firstFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwj.bvv);
+							bwj.bsl = firstFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwj.ApplyIndeterminateDisabledNormalRectangleStrokeKeyFrame);
 						}
 						firstAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(firstFrame, firstFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 firstAnimationHandler = bwj.bsm;
 						if(firstAnimationHandler == null)
 						{
-							bwj.bsm = firstAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.bvw);
+							bwj.bsm = firstAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.SetIndeterminateDisabledNormalRectangleStrokeTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(firstAnimation, firstAnimationHandler));
 
@@ -132,13 +132,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 secondFrameHandler = bwj.bsn;
 						if(secondFrameHandler == null)
 						{
-							bwj.bsn = secondFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwj.bvx);
+							bwj.bsn = secondFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwj.ApplyIndeterminateDisabledCheckGlyphForegroundKeyFrame);
 						}
 						secondAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(secondFrame, secondFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 secondAnimationHandler = bwj.bso;
 						if(secondAnimationHandler == null)
 						{
-							bwj.bso = secondAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.bvy);
+							bwj.bso = secondAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.SetIndeterminateDisabledCheckGlyphForegroundTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(secondAnimation, secondAnimationHandler));
 
@@ -147,13 +147,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 thirdFrameHandler = bwj.bsp;
 						if(thirdFrameHandler == null)
 						{
-							bwj.bsp = thirdFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwj.bvz);
+							bwj.bsp = thirdFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwj.ApplyIndeterminateDisabledContentPresenterForegroundKeyFrame);
 						}
 						thirdAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(thirdFrame, thirdFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 thirdAnimationHandler = bwj.bsq;
 						if(thirdAnimationHandler == null)
 						{
-							bwj.bsq = thirdAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.bwa);
+							bwj.bsq = thirdAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.SetIndeterminateDisabledContentPresenterForegroundTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(thirdAnimation, thirdAnimationHandler));
 
@@ -162,7 +162,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 glyphAnimationHandler = bwj.bsr;
 						if(glyphAnimationHandler == null)
 						{
-							bwj.bsr = glyphAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.bwb);
+							bwj.bsr = glyphAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwj.SetIndeterminateDisabledCheckGlyphGlyphTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(glyphAnimation, glyphAnimationHandler));
 
@@ -170,23 +170,23 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9 opacityAnimationHandler = bwj.bss;
 						if(opacityAnimationHandler == null)
 						{
-							bwj.bss = opacityAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwj.bwc);
+							bwj.bss = opacityAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwj.SetIndeterminateDisabledCheckGlyphOpacityTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(opacityAnimation, opacityAnimationHandler));
 
 						state.Storyboard = storyboard;
 					}
 				}
-				private sealed class hg
+				private sealed class VisualStateScope12
 				{
 
 					public VisualState c12;
-					public hc bwl;
-					public hg()
+					public TemplateScope bwl;
+					public VisualStateScope12()
 					{
 					}
 
-					internal void bwm()
+					internal void BuildUncheckedPressed()
 					{
 						c12.Name = @"UncheckedPressed";
 						global::Microsoft.UI.Xaml.VisualState state = c12;
@@ -197,13 +197,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 firstFrameHandler = bwl.bpu;
 						if(firstFrameHandler == null)
 						{
-							bwl.bpu = firstFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwl.bte);
+							bwl.bpu = firstFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwl.ApplyUncheckedPressedNormalRectangleFillKeyFrame);
 						}
 						firstAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(firstFrame, firstFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 firstAnimationHandler = bwl.bpv;
 						if(firstAnimationHandler == null)
 						{
-							bwl.bpv = firstAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwl.btf);
+							bwl.bpv = firstAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwl.SetUncheckedPressedNormalRectangleFillTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(firstAnimation, firstAnimationHandler));
 
@@ -212,13 +212,13 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7 secondFrameHandler = bwl.bpw;
 						if(secondFrameHandler == null)
 						{
-							bwl.bpw = secondFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwl.btg);
+							bwl.bpw = secondFrameHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwl.ApplyUncheckedPressedNormalRectangleStrokeKeyFrame);
 						}
 						secondAnimation.KeyFrames.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(secondFrame, secondFrameHandler));
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8 secondAnimationHandler = bwl.bpx;
 						if(secondAnimationHandler == null)
 						{
-							bwl.bpx = secondAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwl.bth);
+							bwl.bpx = secondAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwl.SetUncheckedPressedNormalRectangleStrokeTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(secondAnimation, secondAnimationHandler));
 
@@ -226,19 +226,19 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 						generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9 opacityAnimationHandler = bwl.bpy;
 						if(opacityAnimationHandler == null)
 						{
-							bwl.bpy = opacityAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwl.bti);
+							bwl.bpy = opacityAnimationHandler = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwl.SetUncheckedPressedNormalRectangleStrokeThicknessTarget);
 						}
 						storyboard.Children.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(opacityAnimation, opacityAnimationHandler));
 
 						state.Storyboard = storyboard;
 					}
 				}
-				private sealed partial class hh
+				private sealed partial class VisualStateScope18
 				{
 
 					public VisualState c18;
-					public hc bwn;
-					public hh()
+					public TemplateScope bwn;
+					public VisualStateScope18()
 					{
 					}
 				}

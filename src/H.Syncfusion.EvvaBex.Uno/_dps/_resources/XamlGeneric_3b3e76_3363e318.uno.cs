@@ -7,7 +7,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
     internal partial class _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1 
 	{
-		private sealed partial class hc
+		private sealed partial class TemplateScope
 		{
 			public global::Microsoft.UI.Xaml.NameScope nameScope;
 			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1 bpp;
@@ -95,7 +95,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			public global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 bst;
 			public global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler10 bsu;
 			
-			internal void bsv(global::Microsoft.UI.Xaml.Shapes.Rectangle rectangle)
+			internal void ApplyNormalRectangle(global::Microsoft.UI.Xaml.Shapes.Rectangle rectangle)
 			{
 				nameScope.RegisterName("NormalRectangle", (object)rectangle);
 				bpp.NormalRectangle = rectangle;
@@ -105,7 +105,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((global::Microsoft.UI.Xaml.FrameworkElement) rectangle).CreationComplete();
 			}
 
-			internal void bsw(global::Microsoft.UI.Xaml.Controls.FontIcon fontIcon)
+			internal void ApplyCheckGlyph(global::Microsoft.UI.Xaml.Controls.FontIcon fontIcon)
 			{
 				nameScope.RegisterName("CheckGlyph", (object)fontIcon);
 				bpp.CheckGlyph = fontIcon;
@@ -115,7 +115,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((global::Microsoft.UI.Xaml.FrameworkElement) fontIcon).CreationComplete();
 			}
 
-			internal void bsx(global::Microsoft.UI.Xaml.Controls.ContentPresenter contentPresenter)
+			internal void ApplyContentPresenter(global::Microsoft.UI.Xaml.Controls.ContentPresenter contentPresenter)
 			{
 				nameScope.RegisterName("ContentPresenter", (object)contentPresenter);
 				bpp.ContentPresenter = contentPresenter;
@@ -130,7 +130,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				((global::Microsoft.UI.Xaml.FrameworkElement) contentPresenter).CreationComplete();
 			}
 
-			internal void bsy(global::Microsoft.UI.Xaml.Controls.Grid grid)
+			internal void ApplyRootGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 			{
 				((global::Microsoft.UI.Xaml.UIElement) grid).SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Microsoft.UI.Xaml.Data.BindingBase) new global::Microsoft.UI.Xaml.Data.Binding{Path = (global::Microsoft.UI.Xaml.PropertyPath) "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource( global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				((global::Microsoft.UI.Xaml.UIElement) grid).SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, (global::Microsoft.UI.Xaml.Data.BindingBase) new global::Microsoft.UI.Xaml.Data.Binding{Path = (global::Microsoft.UI.Xaml.PropertyPath) "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource( global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
@@ -148,7 +148,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 handler;
 				if(uncheckedNormalHandler == null)
 				{
-					bpq=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(bsz));
+					bpq=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyUncheckedNormalState));
 					uncheckedNormalHandler = handler;
 				}
 				states0.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(uncheckedNormal, uncheckedNormalHandler));
@@ -158,7 +158,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 uncheckedPointerOverHandler = bpt;
 				if(uncheckedPointerOverHandler == null)
 				{
-					bpt=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(bta));
+					bpt=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyUncheckedPointerOverState));
 					uncheckedPointerOverHandler = handler;
 				}
 				states1.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(uncheckedPointerOver, uncheckedPointerOverHandler));
@@ -168,7 +168,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 uncheckedPressedHandler = bpz;
 				if(uncheckedPressedHandler == null)
 				{
-					bpz=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(btd));
+					bpz=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyUncheckedPressedState));
 					uncheckedPressedHandler = handler;
 				}
 				states2.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(uncheckedPressed, uncheckedPressedHandler));
@@ -178,7 +178,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 uncheckedDisabledHandler = bqf;
 				if(uncheckedDisabledHandler == null)
 				{
-					bqf=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(btj));
+					bqf=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyUncheckedDisabledState));
 					uncheckedDisabledHandler = handler;
 				}
 				states3.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(uncheckedDisabled, uncheckedDisabledHandler));
@@ -188,7 +188,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 checkedNormalHandler = bqm;
 				if(checkedNormalHandler == null)
 				{
-					bqm=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(btp));
+					bqm=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyCheckedNormalState));
 					checkedNormalHandler = handler;
 				}
 				states4.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(checkedNormal, checkedNormalHandler));
@@ -198,7 +198,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 checkedPointerOverHandler = bqs;
 				if(checkedPointerOverHandler == null)
 				{
-					bqs=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(btw));
+					bqs=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyCheckedPointerOverState));
 					checkedPointerOverHandler = handler;
 				}
 				states5.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(checkedPointerOver, checkedPointerOverHandler));
@@ -208,7 +208,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 checkedPressedHandler = bqz;
 				if(checkedPressedHandler == null)
 				{
-					bqz=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(buc));
+					bqz=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyCheckedPressedState));
 					checkedPressedHandler = handler;
 				}
 				states6.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(checkedPressed, checkedPressedHandler));
@@ -218,7 +218,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 checkedDisabledHandler = bri;
 				if(checkedDisabledHandler == null)
 				{
-					bri=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(buj));
+					bri=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyCheckedDisabledState));
 					checkedDisabledHandler = handler;
 				}
 				states7.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(checkedDisabled, checkedDisabledHandler));
@@ -228,7 +228,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 indeterminateNormalHandler = brr;
 				if(indeterminateNormalHandler == null)
 				{
-					brr=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(bus));
+					brr=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyIndeterminateNormalState));
 					indeterminateNormalHandler = handler;
 				}
 				states8.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(indeterminateNormal, indeterminateNormalHandler));
@@ -238,7 +238,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 indeterminatePointerOverHandler = bsa;
 				if(indeterminatePointerOverHandler == null)
 				{
-					bsa=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(bvb));
+					bsa=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyIndeterminatePointerOverState));
 					indeterminatePointerOverHandler = handler;
 				}
 				states9.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(indeterminatePointerOver, indeterminatePointerOverHandler));
@@ -248,7 +248,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 indeterminatePressedHandler = bsj;
 				if(indeterminatePressedHandler == null)
 				{
-					bsj=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(bvk));
+					bsj=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyIndeterminatePressedState));
 					indeterminatePressedHandler = handler;
 				}
 				states10.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(indeterminatePressed, indeterminatePressedHandler));
@@ -258,22 +258,22 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6 indeterminateDisabledHandler = bst;
 				if(indeterminateDisabledHandler == null)
 				{
-					bst=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(bvt));
+					bst=(handler = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler6(ApplyIndeterminateDisabledState));
 					indeterminateDisabledHandler = handler;
 				}
 				states11.Add(global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(indeterminateDisabled, indeterminateDisabledHandler));
-				groupSlots[index]=global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(combinedStates, bsu ?? (bsu =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler10(bwd)));
+				groupSlots[index]=global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(combinedStates, bsu ?? (bsu =  new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler10(ApplyCombinedStates)));
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Microsoft.UI.Xaml.FrameworkElement) target, (global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualStateGroup>) groups);
 				((global::Microsoft.UI.Xaml.FrameworkElement) grid).CreationComplete();
 			}
 
-			internal void bsz(global::Microsoft.UI.Xaml.VisualState visualState)
+			internal void ApplyUncheckedNormalState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName("UncheckedNormal", (object)visualState);
 				bpp.UncheckedNormal = visualState;
 			}
 
-			internal void bta(global::Microsoft.UI.Xaml.VisualState visualState)
+			internal void ApplyUncheckedPointerOverState(global::Microsoft.UI.Xaml.VisualState visualState)
 			{
 				nameScope.RegisterName("UncheckedPointerOver", (object)visualState);
 				bpp.UncheckedPointerOver = visualState;
@@ -287,8 +287,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 					global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames = animation.KeyFrames;
 					global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 					((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame) keyFrame).KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime) global::System.TimeSpan.FromTicks(0L);
-					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>) keyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame) global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(keyFrame, bpr ?? (bpr = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(btb))));
-					timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(animation, bps ?? (bps = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(btc))));
+					((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>) keyFrames).Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame) global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(keyFrame, bpr ?? (bpr = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(ApplyUncheckedPointerOverNormalRectangleStrokeKeyFrame))));
+					timelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline) global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(animation, bps ?? (bps = new global::Syncfusion.EvvaBex.Uno.__Resources.generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(SetUncheckedPointerOverNormalRectangleStrokeTarget))));
 					state.Storyboard = storyboard;
 				}));
 			}

@@ -8,9 +8,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 {
 	internal partial class _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1
 	{
-		private sealed partial class hh
+		private sealed partial class VisualStateScope18
 		{
-			internal void bwo()
+			internal void BuildUncheckedDisabled()
 			{
 				c18.Name = "UncheckedDisabled";
 				{
@@ -28,7 +28,7 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 									nested5CollectionElement.Add(nested6Element);
 								}
 							}
-							nested3CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested4Element, bwn.bqa ?? (bwn.bqa = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwn.btk))));
+							nested3CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested4Element, bwn.bqa ?? (bwn.bqa = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwn.SetUncheckedDisabledNormalRectangleFillTarget))));
 						}
 						{
 							var nested7Element = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -37,10 +37,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested9Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested9Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested8CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested9Element, bwn.bqb ?? (bwn.bqb = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwn.btl))));
+									nested8CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested9Element, bwn.bqb ?? (bwn.bqb = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwn.ApplyUncheckedDisabledNormalRectangleStrokeKeyFrame))));
 								}
 							}
-							nested3CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested7Element, bwn.bqc ?? (bwn.bqc = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwn.btm))));
+							nested3CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested7Element, bwn.bqc ?? (bwn.bqc = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwn.SetUncheckedDisabledNormalRectangleStrokeTarget))));
 						}
 						{
 							var nested10Element = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -49,23 +49,23 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested12Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested12Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested11CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested12Element, bwn.bqd ?? (bwn.bqd = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwn.btn))));
+									nested11CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested12Element, bwn.bqd ?? (bwn.bqd = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwn.ApplyUncheckedDisabledContentPresenterForegroundKeyFrame))));
 								}
 							}
-							nested3CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested10Element, bwn.bqe ?? (bwn.bqe = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwn.bto))));
+							nested3CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested10Element, bwn.bqe ?? (bwn.bqe = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwn.SetUncheckedDisabledContentPresenterForegroundTarget))));
 						}
 					}
 					c18.Storyboard = nested2Element;
 				}
 			}
 		}
-		private sealed class hi
+		private sealed class VisualStateScope25
 		{
 			public Microsoft.UI.Xaml.VisualState c25;
-			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.hc bwp;
-			public hi() {
+			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.TemplateScope bwp;
+			public VisualStateScope25() {
 			}
-			internal void bwq()
+			internal void BuildCheckedNormal()
 			{
 				c25.Name = "CheckedNormal";
 				{
@@ -79,15 +79,15 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested18Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested18Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested17CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested18Element, bwp.bqg ?? (bwp.bqg = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwp.btq))));
+									nested17CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested18Element, bwp.bqg ?? (bwp.bqg = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwp.ApplyCheckedNormalNormalRectangleFillKeyFrame))));
 								}
 							}
-							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested16Element, bwp.bqh ?? (bwp.bqh = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwp.btr))));
+							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested16Element, bwp.bqh ?? (bwp.bqh = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwp.SetCheckedNormalNormalRectangleFillTarget))));
 						}
 						{
 							var nested19Element = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							nested19Element.Duration = new Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
-							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested19Element, bwp.bqi ?? (bwp.bqi = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwp.bts))));
+							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested19Element, bwp.bqi ?? (bwp.bqi = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwp.SetCheckedNormalNormalRectangleStrokeThicknessTarget))));
 						}
 						{
 							var nested20Element = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -96,29 +96,29 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested22Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested22Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested21CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested22Element, bwp.bqj ?? (bwp.bqj = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwp.btt))));
+									nested21CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested22Element, bwp.bqj ?? (bwp.bqj = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwp.ApplyCheckedNormalNormalRectangleStrokeKeyFrame))));
 								}
 							}
-							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested20Element, bwp.bqk ?? (bwp.bqk = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwp.btu))));
+							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested20Element, bwp.bqk ?? (bwp.bqk = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwp.SetCheckedNormalNormalRectangleStrokeTarget))));
 						}
 						{
 							var nested23Element = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							nested23Element.Duration = new Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							nested23Element.To = new global::System.Nullable<global::System.Double>(1);
-							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested23Element, bwp.bql ?? (bwp.bql = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwp.btv))));
+							nested15CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested23Element, bwp.bql ?? (bwp.bql = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwp.SetCheckedNormalCheckGlyphOpacityTarget))));
 						}
 					}
 					c25.Storyboard = nested14Element;
 				}
 			}
 		}
-		private sealed class hj
+		private sealed class VisualStateScope32
 		{
 			public Microsoft.UI.Xaml.VisualState c32;
-			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.hc bwr;
-			public hj() {
+			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.TemplateScope bwr;
+			public VisualStateScope32() {
 			}
-			internal void bws()
+			internal void BuildCheckedPointerOver()
 			{
 				c32.Name = "CheckedPointerOver";
 				{
@@ -132,10 +132,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested29Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested29Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested28CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested29Element, bwr.bqn ?? (bwr.bqn = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwr.btx))));
+									nested28CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested29Element, bwr.bqn ?? (bwr.bqn = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwr.ApplyCheckedPointerOverNormalRectangleFillKeyFrame))));
 								}
 							}
-							nested26CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested27Element, bwr.bqo ?? (bwr.bqo = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwr.bty))));
+							nested26CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested27Element, bwr.bqo ?? (bwr.bqo = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwr.SetCheckedPointerOverNormalRectangleFillTarget))));
 						}
 						{
 							var nested30Element = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -144,29 +144,29 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested32Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested32Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested31CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested32Element, bwr.bqp ?? (bwr.bqp = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwr.btz))));
+									nested31CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested32Element, bwr.bqp ?? (bwr.bqp = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwr.ApplyCheckedPointerOverNormalRectangleStrokeKeyFrame))));
 								}
 							}
-							nested26CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested30Element, bwr.bqq ?? (bwr.bqq = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwr.bua))));
+							nested26CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested30Element, bwr.bqq ?? (bwr.bqq = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwr.SetCheckedPointerOverNormalRectangleStrokeTarget))));
 						}
 						{
 							var nested33Element = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							nested33Element.Duration = new Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							nested33Element.To = new global::System.Nullable<global::System.Double>(1);
-							nested26CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested33Element, bwr.bqr ?? (bwr.bqr = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwr.bub))));
+							nested26CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested33Element, bwr.bqr ?? (bwr.bqr = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwr.SetCheckedPointerOverCheckGlyphOpacityTarget))));
 						}
 					}
 					c32.Storyboard = nested25Element;
 				}
 			}
 		}
-		private sealed class hk
+		private sealed class VisualStateScope38
 		{
 			public Microsoft.UI.Xaml.VisualState c38;
-			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.hc bwt;
-			public hk() {
+			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.TemplateScope bwt;
+			public VisualStateScope38() {
 			}
-			internal void bwu()
+			internal void BuildCheckedPressed()
 			{
 				c38.Name = "CheckedPressed";
 				{
@@ -180,10 +180,10 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested39Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested39Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested38CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested39Element, bwt.bqt ?? (bwt.bqt = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwt.bud))));
+									nested38CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested39Element, bwt.bqt ?? (bwt.bqt = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwt.ApplyCheckedPressedNormalRectangleFillKeyFrame))));
 								}
 							}
-							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested37Element, bwt.bqu ?? (bwt.bqu = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwt.bue))));
+							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested37Element, bwt.bqu ?? (bwt.bqu = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwt.SetCheckedPressedNormalRectangleFillTarget))));
 						}
 						{
 							var nested40Element = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -192,32 +192,32 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 								{
 									var nested42Element = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 									nested42Element.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-									nested41CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested42Element, bwt.bqv ?? (bwt.bqv = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwt.buf))));
+									nested41CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested42Element, bwt.bqv ?? (bwt.bqv = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler7(bwt.ApplyCheckedPressedNormalRectangleStrokeKeyFrame))));
 								}
 							}
-							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested40Element, bwt.bqw ?? (bwt.bqw = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwt.bug))));
+							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested40Element, bwt.bqw ?? (bwt.bqw = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler8(bwt.SetCheckedPressedNormalRectangleStrokeTarget))));
 						}
 						{
 							var nested43Element = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							nested43Element.Duration = new Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
-							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested43Element, bwt.bqx ?? (bwt.bqx = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwt.buh))));
+							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested43Element, bwt.bqx ?? (bwt.bqx = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwt.SetCheckedPressedNormalRectangleStrokeThicknessTarget))));
 						}
 						{
 							var nested44Element = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							nested44Element.Duration = new Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							nested44Element.To = new global::System.Nullable<global::System.Double>(1);
-							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested44Element, bwt.bqy ?? (bwt.bqy = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwt.bui))));
+							nested36CollectionElement.Add(generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.generic_3b3e76f532199cd05e10cfa284453b2e_XamlApply(nested44Element, bwt.bqy ?? (bwt.bqy = new generic_3b3e76f532199cd05e10cfa284453b2eXamlApplyExtensions.XamlApplyHandler9(bwt.SetCheckedPressedCheckGlyphOpacityTarget))));
 						}
 					}
 					c38.Storyboard = nested35Element;
 				}
 			}
 		}
-		private sealed partial class hl
+		private sealed partial class VisualStateScope45
 		{
 			public Microsoft.UI.Xaml.VisualState c45;
-			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.hc bwv;
-			public hl() {
+			public _generic_3b3e76f532199cd05e10cfa284453b2e_genericRDSC1.TemplateScope bwv;
+			public VisualStateScope45() {
 			}
 		}
 	}
