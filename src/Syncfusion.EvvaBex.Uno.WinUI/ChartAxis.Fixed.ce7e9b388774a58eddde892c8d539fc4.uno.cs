@@ -25,9 +25,9 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 			internal void BuildOnFocus()
 			{
 				c374.Name = (string)(object)@"OnFocus";
-				global::Microsoft.UI.Xaml.VisualState cv = c374;
+				global::Microsoft.UI.Xaml.VisualState state = c374;
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard;
-				cv.Storyboard = (global::Microsoft.UI.Xaml.Media.Animation.Storyboard)(storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard());
+				state.Storyboard = (global::Microsoft.UI.Xaml.Media.Animation.Storyboard)(storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard());
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard2 = storyboard;
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children;
 				children = storyboard2.Children;

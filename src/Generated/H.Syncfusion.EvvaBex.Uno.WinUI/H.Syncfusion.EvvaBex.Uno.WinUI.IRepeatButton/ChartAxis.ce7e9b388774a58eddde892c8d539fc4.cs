@@ -184,15 +184,15 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c346, () =>
 					{
 						c346.Name = "Disabled";
-						global::Microsoft.UI.Xaml.VisualState c = c346;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard d = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation f = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To=(Double?)0.5};
-						f.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15 g = this.DisabledRootOpacityTarget;
-						if (g == null)
+						global::Microsoft.UI.Xaml.VisualState state = c346;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelines = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation animation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To=(Double?)0.5};
+						animation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler15 handler = this.DisabledRootOpacityTarget;
+						if (handler == null)
 						{
-							g = this.DisabledRootOpacityTarget = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation dn1) =>
+							handler = this.DisabledRootOpacityTarget = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation dn1) =>
 							{
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(dn1, "Root");
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(dn1, this.namedParts._RootSubject);
@@ -200,8 +200,8 @@ namespace Syncfusion.EvvaBex.Uno.__Resources
 							}
 							;
 						}
-						e.Add(ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(f, g));
-						c.Storyboard = d;
+						timelines.Add(ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(animation, handler));
+						state.Storyboard = storyboard;
 					}
 				);
 			}
